@@ -1,4 +1,3 @@
-using Google.Cloud.Firestore;
 using Galnetec.Modelo;
 using Galnetec.negocio;
 using System;

@@ -6,10 +6,8 @@ using Galnetec.negocio.Classes;
 using Galnetec.Modelo.Classes;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Google.Cloud.Firestore;
 using CefSharp;
 using CefSharp.WinForms;
-using CefSharp.DevTools.Audits;
 namespace Galnetec.Visao.Forms
 {
     public partial class FrmCadFamilia : Form

@@ -1,4 +1,3 @@
-using Galnetec.dado.Dados;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
 using System;

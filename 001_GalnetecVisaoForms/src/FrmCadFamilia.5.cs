@@ -1,6 +1,5 @@
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
-using Galnetec.Visao.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;

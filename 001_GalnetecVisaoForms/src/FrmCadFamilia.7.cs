@@ -1,11 +1,6 @@
-using FamiliasWindowsFormsExplorer;
-using Google.Cloud.Firestore;
 using Galnetec.dado.Classes;
-using Galnetec.dados.Classes;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
-using Galnetec.Visao.Forms.IndicadoresSociaisForms.Forms.Composicao_Familiar;
-using Galnetec.Visao.Forms.IndicadoresSociaisForms.Forms.Identidade_Familiar;
 using System;
 using System.Windows.Forms;
 

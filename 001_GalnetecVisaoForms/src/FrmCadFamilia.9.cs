@@ -5,7 +5,6 @@ using MySql.Data.MySqlClient;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Google.Cloud.Firestore;
 using CefSharp.WinForms;
 using CefSharp;
 

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using Galnetec.Modelo;
 
-using Google.Cloud.Firestore;
 using CefSharp;
 using CefSharp.WinForms;
 using System.Windows.Forms;
 using ClosedXML.Excel;
-using CefSharp.WinForms.Internals;
-using CefSharp.Internals;
 
 namespace Galnetec.Visao.Forms
 {

@@ -1,5 +1,3 @@
-using Google.Cloud.Firestore;
-using Galnetec.dado.Conexoes;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
 using Galnetec.Visao.Properties;

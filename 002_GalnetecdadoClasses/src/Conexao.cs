@@ -1,5 +1,6 @@
 using MySql.Data.MySqlClient;
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace Galnetec.dado.Classes
@@ -26,12 +27,12 @@ namespace Galnetec.dado.Classes
         public static string municipio { get; set; }
 
         /// <summary>
-        /// Passing null keeps the built-in licence connection string; any other value replaces it
-        /// for this instance only.
+        /// Passing null takes the licence connection string from the program's "Licenca" setting;
+        /// any other value replaces it for this instance only.
         /// </summary>
         public Conexao(string conexaoLicenca = null)
         {
-            strconnlicenca = conexaoLicenca ?? @"Server=db.example;Database=licensing;Uid=app_user;Pwd=<password>";
+            strconnlicenca = conexaoLicenca ?? ConfigurationManager.ConnectionStrings["Licenca"]?.ConnectionString;
             // The value is copied once, so a later change to StringDeConexaoAtual does not affect
             // instances that already exist.
             strconn = Conexao.StringDeConexaoAtual;
