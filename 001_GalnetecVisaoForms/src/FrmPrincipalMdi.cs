@@ -457,7 +457,8 @@ namespace Galnetec.Visao.Forms
 
         private void FrmPrincipalMdi_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void TsmEncaminhamentoAssistente_Click(object sender, EventArgs e)
