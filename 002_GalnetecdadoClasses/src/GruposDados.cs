@@ -45,9 +45,23 @@ namespace Galnetec.dado.Classes
             }
         }
 
+        /// <summary>
+        /// Renames the group NomeGrupoAntigo to NomeGrupo.
+        /// </summary>
         public void AlterarGrupoDal(GruposModelo grupos)
         {
-           
+            using (conn = new MySqlConnection(strconn))
+            {
+                conn.Open();
+
+                comm = new MySqlCommand("UPDATE TBGRUPOS SET NOMEGRUPO = @GRUPO WHERE NOMEGRUPO = @GRUPOANTIGO", conn);
+                using (comm)
+                {
+                    comm.Parameters.AddWithValue("@GRUPO", grupos.NomeGrupo);
+                    comm.Parameters.AddWithValue("@GRUPOANTIGO", grupos.NomeGrupoAntigo);
+                    comm.ExecuteNonQuery();
+                }
+            }
         }
 
         public void ExcluirGrupoDal(GruposModelo grupos)
