@@ -50,7 +50,8 @@ namespace Galnetec.negocio.Classes
         /// </summary>
         public (int totalKm, int totalLitros) ObterConsumoBll(string placa, DateTime dataInicial, DateTime dataFinal)
         {
-            return new ControleAbastecimentoFrotaDados().ObterConsumoDal(placa, dataInicial, dataFinal);
+            var consumo = new ControleAbastecimentoFrotaDados().ObterConsumoDal(placa, dataInicial, dataFinal);
+            return (consumo.TotalQuilometragem, consumo.TotalLitros);
         }
     }
 }
