@@ -20,10 +20,7 @@ namespace Galnetec.dado.Classes
                 conn.Open();
                 using (comm = new MySqlCommand("INSERT INTO TBATENDIMENTO (CODATENDIMENTO, SITUACAO, CPFNIS, ATIVIDADE, DESCRICAOSITUACAO, TIPOACAO, DATAATENDIMENTO, USUARIO, EQUIPAMENTO, ID_FAMILIAFK) VALUES (@CodAtendimento, @Situacao, @Cpf, @Atividade, @DescricaoSituacao, @TipoAcao, @DataAtendimento, @Usuario, @Equipamento, @Id_FamiliaFk)", conn))
                 {
-                    // The record number comes from CodAtendimentoFK, while delete and search key
-                    // on CodAtendimento; both must hold the same number for a saved record to be
-                    // found again.
-                    comm.Parameters.AddWithValue("@CodAtendimento", atendimentoASModelo.CodAtendimentoFK);
+                    comm.Parameters.AddWithValue("@CodAtendimento", atendimentoASModelo.CodAtendimento);
                     comm.Parameters.AddWithValue("@Situacao", atendimentoASModelo.Situacao ?? string.Empty);
                     comm.Parameters.AddWithValue("@Cpf", atendimentoASModelo.Cpf ?? string.Empty);
                     comm.Parameters.AddWithValue("@Atividade", atendimentoASModelo.Atividade ?? string.Empty);
@@ -57,7 +54,7 @@ namespace Galnetec.dado.Classes
                     comm.Parameters.AddWithValue("@TipoAcao", atendimentoASModelo.TipoAcao ?? string.Empty);
                     comm.Parameters.AddWithValue("@Usuario", atendimentoASModelo.usuario ?? string.Empty);
                     comm.Parameters.AddWithValue("@Equipamento", atendimentoASModelo.equipamento ?? string.Empty);
-                    comm.Parameters.AddWithValue("@CodAtendimento", atendimentoASModelo.CodAtendimentoFK.ToString());
+                    comm.Parameters.AddWithValue("@CodAtendimento", atendimentoASModelo.CodAtendimento.ToString());
                     comm.ExecuteNonQuery();
                 }
             }

@@ -102,8 +102,8 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Only visitaColetiva.id is used, and IDPARCEIRO is compared with it. Each item holds just
-        /// the partner name in Parceria; an id with no match gives an empty list.
+        /// Only visitaColetiva.id is used: the partners written for that visit in TBPARCERIA. Each
+        /// item holds just the partner name in Parceria; an id with no match gives an empty list.
         /// </summary>
         public List<VisitaColetivaModelo> BuscarParceirosColetivo(VisitaColetivaModelo visitaColetiva)
         {
@@ -111,7 +111,7 @@ namespace Galnetec.dado.Classes
             using (MySql.Data.MySqlClient.MySqlConnection con = new MySql.Data.MySqlClient.MySqlConnection(strconn))
             {
                 con.Open();
-                using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT * FROM TBPARCEIROS WHERE IDPARCEIRO = @id", con))
+                using (var cmd = new MySql.Data.MySqlClient.MySqlCommand("SELECT PARCERIA AS Parceiro FROM TBPARCERIA WHERE IDFK = @id", con))
                 {
                     cmd.Parameters.AddWithValue("@id", visitaColetiva.id);
                     var reader = cmd.ExecuteReader();

@@ -46,7 +46,7 @@ namespace Galnetec.dado.Classes
                                                           + "ACAODESENVOLVIDA = @AcaoDesenvolvida, "
                                                           + "DESCRICAOACAO = @DescricaoAcao, "
                                                           + "DataVisita = @DataVisita "
-                                                          + "WHERE CODVISITAAS = @CodVisita", conn))
+                                                          + "WHERE CODATENDIMENTOFK = @CodVisita", conn))
                 {
                     comm.Parameters.AddWithValue("@TipoVisita", atendimentovisita.TipoVisita);
                     comm.Parameters.AddWithValue("@AcaoDesenvolvida", atendimentovisita.AcaoDesenvolvida);
@@ -65,7 +65,7 @@ namespace Galnetec.dado.Classes
             using (conn = new MySqlConnection(strconn))
             {
                 conn.Open();
-                using (comm = new MySqlCommand("DELETE FROM TBVISITAAS WHERE CODVISITAAS = @CodVisita", conn))
+                using (comm = new MySqlCommand("DELETE FROM TBVISITAAS WHERE CODATENDIMENTOFK = @CodVisita", conn))
                 {
                     comm.Parameters.AddWithValue("@CodVisita", atendimentovisita.CodAtendimentoFK);
                     comm.ExecuteNonQuery();
