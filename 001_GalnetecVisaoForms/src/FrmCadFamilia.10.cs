@@ -285,7 +285,7 @@ namespace Galnetec.Visao.Forms
 
         private void linklblPDF_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("C:\\Program Files\\Obderen\\Galnetec Beta\\Docs\\Cadastro da Familia.pdf");
+            System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, "Docs", "Cadastro da Familia.pdf"));
         }
 
         private void btnGerarExcel_Click(object sender, EventArgs e)

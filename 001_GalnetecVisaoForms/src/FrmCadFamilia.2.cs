@@ -29,10 +29,9 @@ namespace Galnetec.Visao.Forms
 
         private string codigo()
         {
-            // The parts are joined without zero padding, so the length varies. 5 March at 10:07:09
-            // gives "5"+"3"+"10"+"7"+"9" = "531079". 31 December at 23:59:59 gives "3112235959".
-            string codigo = DateTime.Now.Day.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Hour.ToString() +
-                DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString();
+            // Day of the year and the time, so 5 March at 10:07:09 gives "64"+"100709" = "64100709"
+            // and 31 December at 23:59:59 gives "366235959", which fits in an Int32.
+            string codigo = DateTime.Now.DayOfYear.ToString() + DateTime.Now.ToString("HHmmss");
             codigo.Replace(".", "");
             return codigo;
         }

@@ -787,20 +787,24 @@ namespace Galnetec.Visao.Forms
         {
             MembrosFamiliaNegocio membrosFamiliaNegocio = new MembrosFamiliaNegocio();
 
-            // Unlike SalvarMembro and AlterarMembro, the CPF is sent here as the masked text,
-            // without stripping.
-            membrosModelo.CpfMembros = mskCPFMembro.Text;
+            membrosModelo.CpfMembros = mskCPFMembro.Text.Replace(".", "").Replace("-", "");
             membrosModelo.IdFamiliaMembrosFK = Convert.ToInt32(txbIdCad.Text);
 
             membrosFamiliaNegocio.ExcluirMembrosBll(membrosModelo);
-            // Elderly entries are matched by the member's name as it appears in txbMembro, not by
-            // CPF.
+            // The member's own elderly, PCD and health rows are matched by the member's name as it
+            // appears in txbMembro, not by CPF.
             string idoso = txbMembro.Text;
             ExcluirIdosoMembro(idoso);
-            CarregarGridIdoso();
-            ExcluirPCD();
+            new PCDMembrosNegocio().DeletarPCDMembrosBll(idoso, membrosModelo.IdFamiliaMembrosFK);
             CarregarGridDgvPCD();
-            ExcluirSaude();
+            TabSaudeNegocio tabSaudeNegocio = new TabSaudeNegocio();
+            foreach (TabSaudeModelo saude in tabSaudeNegocio.CarregarSaudePorFamiliaBll(membrosModelo.IdFamiliaMembrosFK))
+            {
+                if (saude.Quem == idoso)
+                {
+                    tabSaudeNegocio.ExcluirSaudeBll(saude.Id_Saude_Membros);
+                }
+            }
             CarregarGridSaude();
         }
 
@@ -828,6 +832,7 @@ namespace Galnetec.Visao.Forms
             idosoMembroModelo.Idoso = idoso;
 
             idosoMembroNegocio.ExcluirIdosoMembroBll(idosoMembroModelo);
+            dgvIdoso.Rows.Clear();
             CarregarGridIdoso();
         }
 
@@ -839,6 +844,7 @@ namespace Galnetec.Visao.Forms
             idosoMembroModelo.Id_Familia = Convert.ToInt32(txbIdCad.Text);
 
             idosoMembroNegocio.ExcluirTodosIdososMembroBll(idosoMembroModelo);
+            dgvIdoso.Rows.Clear();
             CarregarGridIdoso();
         }
 

@@ -303,8 +303,7 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// The statement has no WHERE clause, so it removes every row in TBMEMBROS_FAMILIA. The
-        /// modelo argument is not read.
+        /// Removes every member of the family modelo.IdFamiliaMembrosFK.
         /// </summary>
         public void ExcluirTodosMembrosDal(MembrosFamiliaModelo modelo)
         {
@@ -313,9 +312,10 @@ namespace Galnetec.dado.Classes
                 using (conn = new MySqlConnection(strconn))
                 {
                     conn.Open();
-                    string excluir = "DELETE FROM TBMEMBROS_FAMILIA";
+                    string excluir = "DELETE FROM TBMEMBROS_FAMILIA WHERE ID_FAMILIA = @idfamilia";
                     using (comm = new MySqlCommand(excluir, conn))
                     {
+                        comm.Parameters.AddWithValue("@idfamilia", modelo.IdFamiliaMembrosFK);
                         comm.ExecuteNonQuery();
                     }
                 }

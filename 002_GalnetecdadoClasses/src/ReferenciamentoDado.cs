@@ -437,15 +437,22 @@ namespace Galnetec.dado.Classes
                     wsMembros.RangeUsed().Style.Border.OutsideBorder = XLBorderStyleValues.Thin;
                     wsMembros.RangeUsed().Style.Border.InsideBorder = XLBorderStyleValues.Thin;
 
-                    // SaveAs overwrites any earlier report at this path, and it fails if the
-                    // folder does not exist or the file is open in another program.
-                    string filePath = @"C:\Temp\RelatorioFamilia.xlsx";
+                    // SaveAs overwrites any earlier report in the temporary folder, and it fails if the
+                    // file is open in another program.
+                    string filePath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "RelatorioFamilia.xlsx");
                     // Unlike the other methods, GerarExcelDal catches no exceptions, so any
                     // database or file error reaches the caller.
                     wb.SaveAs(filePath);
 
-                    // Abrir o arquivo automaticamente
-                    Process.Start(filePath);
+                    // Abrir o arquivo automaticamente; where no program opens .xlsx files (Mono
+                    // refuses a file that is not executable), the saved file is the result.
+                    try
+                    {
+                        Process.Start(filePath);
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    {
+                    }
                 }
             }
         }
