@@ -371,9 +371,10 @@ namespace Galnetec.Visao.Forms
                 // The elderly grid is emptied before reloading so rows from a previously searched
                 // family do not remain.
                 dgvIdoso.Rows.Clear();
+                // The CCI list is filled before the elderly section, whose saved CCI it must hold.
+                CarregarComboBoxCCI();
                 PesquisarIdoso();
                 CarregarGridIdoso();
-                CarregarComboBoxCCI();
                 CarregarComboBoxIdosos();
                 CarregarPCD();
                 CarregarGridDgvPCD();

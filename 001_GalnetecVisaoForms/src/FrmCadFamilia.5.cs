@@ -473,8 +473,8 @@ namespace Galnetec.Visao.Forms
             // stored and the success message is not shown.
             foreach (DataGridViewRow row in dgvPessoasProblemaSaude.Rows)
             {
-                // Verificar se a linha não é nova
-                if (!row.IsNewRow)
+                // Verificar se a linha não é nova; a linha carregada já tem o seu id na célula 0
+                if (!row.IsNewRow && row.Cells[0].Value == null)
                 {
                     // Cells 1 to 4 follow the layout set in CarregarGridSaude. An empty cell
                     // becomes a null string through the null-conditional instead of throwing.
@@ -497,6 +497,9 @@ namespace Galnetec.Visao.Forms
 
                 }
             }
+
+            // Recarrega a grade para que as linhas gravadas tenham o seu id
+            CarregarGridSaude();
 
             // Exibe uma mensagem de sucesso
             MessageBox.Show("Dados salvos com sucesso!");
@@ -588,7 +591,7 @@ namespace Galnetec.Visao.Forms
             saudeModelo.SimProblemaSaude = rbSimProblemaSaude.Checked;
             saudeModelo.NaoProblemaSaude = rbNaoProblemaSaude.Checked;
 
-            saudeModelo.ESF = chkHospital.Checked;
+            saudeModelo.Hospital = chkHospital.Checked;
             saudeModelo.ESF = chkESF.Checked;
             saudeModelo.UPA = chkUPA.Checked;
             saudeModelo.OutroUrgencia = chkOutroUrgencia.Checked;
@@ -633,7 +636,7 @@ namespace Galnetec.Visao.Forms
             // QUESTÃO 6
             saudeModelo.SimAbortou = rbSimAbortou.Checked;
             saudeModelo.NaoAbortou = rbNaoAbortou.Checked;
-            saudeModelo.SimQuantas = string.IsNullOrWhiteSpace(txbQuantasAbortou.Text) ? 0 : Convert.ToInt32(txbQuantasAbortou.Text);
+            saudeModelo.QuantasAbortou = string.IsNullOrWhiteSpace(txbQuantasAbortou.Text) ? 0 : Convert.ToInt32(txbQuantasAbortou.Text);
             saudeModelo.Natural = chkNatural.Checked;
             saudeModelo.Induzido = chkInduzido.Checked;
             // Same rule as the other count boxes: blank gives 0, and non-numeric text throws.
@@ -703,7 +706,7 @@ namespace Galnetec.Visao.Forms
             saudeModelo.SimProblemaSaude = rbSimProblemaSaude.Checked;
             saudeModelo.NaoProblemaSaude = rbNaoProblemaSaude.Checked;
 
-            saudeModelo.ESF = chkHospital.Checked;
+            saudeModelo.Hospital = chkHospital.Checked;
             saudeModelo.ESF = chkESF.Checked;
             saudeModelo.UPA = chkUPA.Checked;
             saudeModelo.OutroUrgencia = chkOutroUrgencia.Checked;
@@ -745,7 +748,7 @@ namespace Galnetec.Visao.Forms
             // QUESTÃO 6
             saudeModelo.SimAbortou = rbSimAbortou.Checked;
             saudeModelo.NaoAbortou = rbNaoAbortou.Checked;
-            saudeModelo.SimQuantas = string.IsNullOrWhiteSpace(txbQuantasAbortou.Text) ? 0 : Convert.ToInt32(txbQuantasAbortou.Text);
+            saudeModelo.QuantasAbortou = string.IsNullOrWhiteSpace(txbQuantasAbortou.Text) ? 0 : Convert.ToInt32(txbQuantasAbortou.Text);
             saudeModelo.Natural = chkNatural.Checked;
             saudeModelo.Induzido = chkInduzido.Checked;
             saudeModelo.QuantasNatInd = string.IsNullOrWhiteSpace(txbQuantasNatInd.Text) ? 0 : Convert.ToInt32(txbQuantasNatInd.Text);

@@ -131,7 +131,7 @@ namespace Galnetec.Visao.Forms
                 SimAtividadeFisica = rbSimAtividadeFisica.Checked,
                 SimQualAtividade = txbSimQualAtividade.Text,
                 NaoAtividadeFisica = rbNaoAtividadeFisica.Checked,
-                PorqueNaoAtividadeFisica = txbPorqueNaoParticipaGrupo.Text,
+                PorqueNaoAtividadeFisica = txbPorqueNaoAtividadeFisica.Text,
                 SimParticipaGrupo = rbSimParticipaGrupo.Checked,
                 OndeParticipaGrupo = cbOndeParticipaGrupo.Text,
                 NaoParticipaGrupo = rbNaoParticipaGrupo.Checked,
@@ -172,12 +172,13 @@ namespace Galnetec.Visao.Forms
         {
             int idFamilia = Convert.ToInt32(txbIdCad.Text);
             IdosoMembroNegocio idosoFamiliaNegocio = new IdosoMembroNegocio();
+            List<string> salvos = idosoFamiliaNegocio.ListarIdososPorFamiliaBll(idFamilia).ConvertAll(i => i.Idoso);
 
             foreach (DataGridViewRow row in dgvIdoso.Rows)
             {
                 // The placeholder row for user entry has empty cells, so it is skipped rather than
-                // saved as a blank member.
-                if (!row.IsNewRow)
+                // saved as a blank member; members already stored are not inserted again.
+                if (!row.IsNewRow && !salvos.Contains(row.Cells[0].Value?.ToString()))
                 {
                     // Convert string no DataGridView para decimal com TryParse
                     string rendaTexto = row.Cells[3].Value?.ToString();
@@ -258,7 +259,7 @@ namespace Galnetec.Visao.Forms
                 SimAtividadeFisica = rbSimAtividadeFisica.Checked,
                 SimQualAtividade = txbSimQualAtividade.Text,
                 NaoAtividadeFisica = rbNaoAtividadeFisica.Checked,
-                PorqueNaoAtividadeFisica = txbPorqueNaoParticipaGrupo.Text,
+                PorqueNaoAtividadeFisica = txbPorqueNaoAtividadeFisica.Text,
                 SimParticipaGrupo = rbSimParticipaGrupo.Checked,
                 OndeParticipaGrupo = cbOndeParticipaGrupo.Text,
                 NaoParticipaGrupo = rbNaoParticipaGrupo.Checked,
@@ -548,6 +549,7 @@ namespace Galnetec.Visao.Forms
                 CID = txbCid.Text,
                 FormaTratamentoPCD = cbFormaTratamentoPCD.Text,
                 MedicamentosUtilizadosPCD = rtbMedicamentosUtilizadosPCD.Text,
+                Id_Familia = Convert.ToInt32(txbIdCad.Text),
                 Profissional = tssCPF.Text,
                 Equipamento = tssCodTerritorio.Text
             };

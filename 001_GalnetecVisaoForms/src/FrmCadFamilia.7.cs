@@ -269,6 +269,12 @@ namespace Galnetec.Visao.Forms
             rbNaoAtividadeFisica.Checked = modelo.NaoAtividadeFisica;
             txbPorqueNaoAtividadeFisica.Text = modelo.PorqueNaoAtividadeFisica;
 
+            rbSimParticipaGrupo.Checked = modelo.SimParticipaGrupo;
+            cbOndeParticipaGrupo.Text = modelo.OndeParticipaGrupo;
+            rbNaoParticipaGrupo.Checked = modelo.NaoParticipaGrupo;
+            txbPorqueNaoParticipaGrupo.Text = modelo.Porquenaoparticipagrupo;
+            cbQuaisDiasParticipaGrupo.Text = modelo.QuaisDiasParticipaGrupo;
+
             rtbSugestao.Text = modelo.Sugestao;
 
             rbOtimaRelacaoFamilia.Checked = modelo.OtimaRelacaoFamilia;

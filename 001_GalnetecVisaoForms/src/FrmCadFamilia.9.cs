@@ -171,13 +171,12 @@ namespace Galnetec.Visao.Forms
 
         /// <summary>
         /// Unchecking each radio from code leaves its group with no selection at all, a state a
-        /// user cannot reach by clicking. chkESF is also unchecked by lblNovo7, so resetting either
-        /// section clears it.
+        /// user cannot reach by clicking.
         /// </summary>
         private void lblNovo4_Click(object sender, EventArgs e)
         {
             rbPACs4.Checked = false;
-            chkESF.Checked = false;
+            rbESF4.Checked = false;
             rbOutroDomicilioCoberto4.Checked = false;
             rbCasa4.Checked = false;
             rbApartamento4.Checked = false;

@@ -181,10 +181,10 @@ namespace Galnetec.dado.Classes
                             {
                                 _3SituacaoSocioEconomicaModelo.Id_FamiliaFK = Convert.ToInt32(reader["ID_FAMILIA"]);
                                 _3SituacaoSocioEconomicaModelo.Bolsa_Familia = Convert.ToBoolean(reader["BOLSA_FAMILIA"]);
-                                // CMIC, Profissional and Equipamento are written by save and
-                                // update but never read back here, so they keep whatever the
-                                // caller had set.
+                                // Profissional and Equipamento are written by save and update but
+                                // never read back here, so they keep whatever the caller had set.
                                 _3SituacaoSocioEconomicaModelo.BPC = Convert.ToBoolean(reader["BPC"]);
+                                _3SituacaoSocioEconomicaModelo.CMIC = Convert.ToBoolean(reader["CMIC"]);
                                 _3SituacaoSocioEconomicaModelo.Vale_Gas = Convert.ToBoolean(reader["VALE_GAS"]);
                                 _3SituacaoSocioEconomicaModelo.Ceara_Sem_Fome = Convert.ToBoolean(reader["CEARA_SEM_FOME"]);
                                 _3SituacaoSocioEconomicaModelo.Outro_Beneficio = Convert.ToBoolean(reader["OUTRO_BENEFICIO"]);

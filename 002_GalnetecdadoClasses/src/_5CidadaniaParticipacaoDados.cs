@@ -131,6 +131,7 @@ namespace Galnetec.dado.Classes
                             model.Desportivo = Convert.ToBoolean(reader["Desportivo"]);
                             model.Identidade = Convert.ToBoolean(reader["Identidade"]);
                             model.CPF = Convert.ToBoolean(reader["CPF"]);
+                            model.CTPS = Convert.ToBoolean(reader["CTPS"]);
                             model.TituloEleitor = Convert.ToBoolean(reader["TituloEleitor"]);
                             model.CertidaoNascimento = Convert.ToBoolean(reader["CertidaoNascimento"]);
                             model.CertidaoCasamento = Convert.ToBoolean(reader["CertidaoCasamento"]);
@@ -188,8 +189,8 @@ namespace Galnetec.dado.Classes
                     string updateCidadaniaSQL = @"UPDATE TBCIDADANIA_PARTICIPACAO SET
                     Sim = @Sim, Nao = @Nao, Associativista = @Associativista, Cooperativista = @Cooperativista,
                     Religioso = @Religioso, Desportivo = @Desportivo,
-                    Identidade = @Identidade, CPF = @CPF, TituloEleitor = @TituloEleitor,
-                    CertidaoNascimento = @CertidaoNascimento, CertidaoCasamento = @CertidaoCasamento, Reservista = @Reservista,
+                    Identidade = @Identidade, CPF = @CPF, CTPS = @CTPS, TituloEleitor = @TituloEleitor,
+                    CertidaoNascimento = @CertidaoNascimento, CertidaoCasamento = @CertidaoCasamento, CertidaoObito = @CertidaoObito, Reservista = @Reservista,
                     SituacaoDificilFamilia = @SituacaoDificilFamilia, SituacaoDificilComunidade = @SituacaoDificilComunidade, Profissional = @Profissional, Equipamento = @Equipamento WHERE Id_FamiliaFK = @Id_FamiliaFK";
 
                     // An UPDATE matching no row changes nothing and raises no error; the group
@@ -209,6 +210,8 @@ namespace Galnetec.dado.Classes
                     comm.Parameters.AddWithValue("@CertidaoNascimento", model.CertidaoNascimento);
                     comm.Parameters.AddWithValue("@CertidaoCasamento", model.CertidaoCasamento);
                     comm.Parameters.AddWithValue("@Reservista", model.Reservista);
+                    comm.Parameters.AddWithValue("@CTPS", model.CTPS);
+                    comm.Parameters.AddWithValue("@CertidaoObito", model.CertidaoObito);
                     comm.Parameters.AddWithValue("@SituacaoDificilFamilia", model.SituacaoDificilFamilia);
                     comm.Parameters.AddWithValue("@SituacaoDificilComunidade", model.SituacaoDificilComunidade);
                     comm.Parameters.AddWithValue("@Profissional", model.Profissional);

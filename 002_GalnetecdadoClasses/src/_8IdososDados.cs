@@ -225,8 +225,7 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Same lookup as ObterPorIdDal, but fills fewer properties. Group participation answers
-        /// stay at their defaults on the returned model.
+        /// Same lookup as ObterPorIdDal, filling every answer the form saves.
         /// </summary>
         public _8IdososModelo PesquisarIdosoDal(int idFamilia)
         {
@@ -251,6 +250,11 @@ namespace Galnetec.dado.Classes
                             model.SimQualAtividade = reader["SimQualAtividade"].ToString();
                             model.NaoAtividadeFisica = Convert.ToBoolean(reader["NaoAtividadeFisica"]);
                             model.PorqueNaoAtividadeFisica = reader["PorqueNaoAtividadeFisica"].ToString();
+                            model.SimParticipaGrupo = Convert.ToBoolean(reader["SimParticipaGrupo"]);
+                            model.OndeParticipaGrupo = reader["OndeParticipaGrupo"].ToString();
+                            model.NaoParticipaGrupo = Convert.ToBoolean(reader["NaoParticipaGrupo"]);
+                            model.Porquenaoparticipagrupo = reader["PorqueNaoParticipaGrupo"].ToString();
+                            model.QuaisDiasParticipaGrupo = reader["QuaisDiasParticipaGrupo"].ToString();
                             model.Sugestao = reader["Sugestao"].ToString();
                             model.OtimaRelacaoFamilia = Convert.ToBoolean(reader["OtimaRelacaoFamilia"]);
                             model.BoaRelacaoFamilia = Convert.ToBoolean(reader["BoaRelacaoFamilia"]);
