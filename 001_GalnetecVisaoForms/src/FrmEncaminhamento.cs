@@ -179,13 +179,13 @@ namespace Galnetec.Visao.Forms
             encaminhamentoModelo.origem = TssCódigoEquipamento.Text;
             // SelectedValue is null when no destination is selected, and ToString then throws.
             encaminhamentoModelo.destino = CbDestino.SelectedValue.ToString();
-            encaminhamentoModelo.situacao = LblSituacao.Text;
+            encaminhamentoModelo.situacao = LblStatusSituacao.Text;
             encaminhamentoModelo.nomeUsuario = TxbNome.Text;
             encaminhamentoModelo.dataNascimento = Convert.ToDateTime(MskDataNascimento.Text);
             encaminhamentoModelo.nis = MskNis.Text;
             string mskcpf = MskCpf.Text;
-            mskcpf.Replace(".", "");
-            mskcpf.Replace('_', ' ');
+            mskcpf = mskcpf.Replace(".", "");
+            mskcpf = mskcpf.Replace("-", "");
             encaminhamentoModelo.Cpf = mskcpf;
             encaminhamentoModelo.tipoendereco = CbTipo.Text;
             encaminhamentoModelo.logradouro = TxbLogradouro.Text;
@@ -197,7 +197,7 @@ namespace Galnetec.Visao.Forms
             encaminhamentoModelo.outros = RtbOutro.Text;
             encaminhamentoModelo.sintese = RtbSintese.Text;
             encaminhamentoModelo.profissional = TssCPFUsuario.Text;
-            encaminhamentoNegocio.AlterarEncaminhamentoBll(encaminhamentoModelo);
+            MessageBox.Show(encaminhamentoNegocio.AlterarEncaminhamentoBll(encaminhamentoModelo));
         }
 
         private void TsBtnExcluir_Click(object sender, EventArgs e)
@@ -205,7 +205,7 @@ namespace Galnetec.Visao.Forms
             EncaminhamentoModelo modelo = new EncaminhamentoModelo();
             EncaminhamentoNegocio negocio = new EncaminhamentoNegocio();
             modelo.id = MskCodigo.Text;
-            negocio.ExcluirEncaminhamentoBll(modelo);
+            MessageBox.Show(negocio.ExcluirEncaminhamentoBll(modelo));
         }      
 
         /// <summary>
@@ -504,7 +504,7 @@ namespace Galnetec.Visao.Forms
 
             // Each combo gets its own call's result. Binding both to one list object would make
             // them share a position and move together.
-            CbOrigem.DataSource = equipamentoNegocio.CarregarEquipamentoBll2(modelo);
+            CbOrigem.DataSource = equipamentoNegocio.CarregarEquipamentoBll();
             CbOrigem.ValueMember = "idtbequipamento";
             CbOrigem.DisplayMember = "nome";
 
@@ -512,9 +512,9 @@ namespace Galnetec.Visao.Forms
             CbDestino.ValueMember = "idtbequipamento";
             CbDestino.DisplayMember = "nome";
 
-            // Text is set after binding, so it selects the item whose display name matches.
-            CbOrigem.Text = modelo.origem;
-            CbDestino.Text = modelo.destino;
+            // The referral stores unit codes, so the items are selected by value.
+            CbOrigem.SelectedValue = modelo.origem;
+            CbDestino.SelectedValue = modelo.destino;
             LblStatusSituacao.Text = modelo.situacao;
             MskCodigo.Text = modelo.id.ToString();
             MskDataEncaminhamento.Text = modelo.data.ToString();
@@ -535,8 +535,8 @@ namespace Galnetec.Visao.Forms
             RtbSintese.Text = modelo.sintese;
             RtbResposta.Text = modelo.resposta;
             MskDataResposta.Text = modelo.Dataresposta.ToString();
-            CbProfissionalResposta.Text = modelo.profissional.ToString();
-            CbResponsavelResposta.Text = modelo.profissionalResposta;
+            CbProfissionalResposta.Text = modelo.profissionalResposta;
+            CbResponsavelResposta.Text = modelo.profissional.ToString();
             BtnFinalizar.Enabled = true;
             BtnReenviar.Enabled= true;
             // BtnCarregar is enabled so the user can bring back the full destination list that the
@@ -565,7 +565,7 @@ namespace Galnetec.Visao.Forms
             {
                 MskCodigo.Text = encontrado.id.ToString();
                 MskDataEncaminhamento.Text = encontrado.data.ToString();
-                CbDestino.Text = encontrado.destino;
+                CbDestino.SelectedValue = encontrado.destino;
                 CbOrigem.Text = encontrado.origem;
                 CbTipoVisita.Text = encontrado.tipoVisita;
                 CbMotivo.Text = encontrado.motivo;
@@ -593,8 +593,8 @@ namespace Galnetec.Visao.Forms
         }
 
         /// <summary>
-        /// Column names must match the source's member names. Columns["x"] returns null for an
-        /// unknown name, and the next assignment then throws.
+        /// Column names must match the source's member names exactly (Mono compares them with
+        /// case). Columns["x"] returns null for an unknown name, and the next assignment then throws.
         /// </summary>
         public void CarregarHeader()
         {
@@ -603,20 +603,20 @@ namespace Galnetec.Visao.Forms
             GvEncaminhamentos.Columns["origem"].HeaderText = "ORIGEM";
             GvEncaminhamentos.Columns["destino"].HeaderText = "DESTINO";
             GvEncaminhamentos.Columns["situacao"].HeaderText= "SITUAÇÃO";
-            GvEncaminhamentos.Columns["cpf"].HeaderText = "CPF";
+            GvEncaminhamentos.Columns["Cpf"].HeaderText = "CPF";
             GvEncaminhamentos.Columns["profissional"].HeaderText = "PROFISSIONAL";
-            GvEncaminhamentos.Columns["quantpessoas"].HeaderText = "QUANT. PESSOAS";
-            GvEncaminhamentos.Columns["rendadeclarada"].HeaderText = "RENDA DECLARADA";
+            GvEncaminhamentos.Columns["quantPessoas"].HeaderText = "QUANT. PESSOAS";
+            GvEncaminhamentos.Columns["rendaDeclarada"].HeaderText = "RENDA DECLARADA";
 
-            GvEncaminhamentos.Columns["tipovisita"].Visible = false;
+            GvEncaminhamentos.Columns["tipoVisita"].Visible = false;
             GvEncaminhamentos.Columns["sintese"].Visible = false;
             GvEncaminhamentos.Columns["motivo"].Visible = false;
             GvEncaminhamentos.Columns["outros"].Visible = false;              
             GvEncaminhamentos.Columns["resposta"].Visible = false;
-            GvEncaminhamentos.Columns["dataresposta"].Visible = false;  
+            GvEncaminhamentos.Columns["Dataresposta"].Visible = false;  
             // quantpessoas gets a header above and is hidden here, so the header never shows.
-            GvEncaminhamentos.Columns["quantpessoas"].Visible = false;
-            GvEncaminhamentos.Columns["profissionalresposta"].Visible = false;
+            GvEncaminhamentos.Columns["quantPessoas"].Visible = false;
+            GvEncaminhamentos.Columns["profissionalResposta"].Visible = false;
 
             GvEncaminhamentos.RowsDefaultCellStyle.BackColor = Color.SkyBlue;
             GvEncaminhamentos.AlternatingRowsDefaultCellStyle.BackColor = Color.Azure;
@@ -634,27 +634,27 @@ namespace Galnetec.Visao.Forms
             GvContra.Columns["origem"].HeaderText = "ORIGEM";
             GvContra.Columns["destino"].HeaderText = "DESTINO";
             GvContra.Columns["situacao"].HeaderText= "SITUAÇÃO";
-            GvContra.Columns["nomeusuario"].HeaderText= "USUÁRIO";
-            GvContra.Columns["datanascimento"].HeaderText= "DATA DE NASCIMENTO";
+            GvContra.Columns["nomeUsuario"].HeaderText= "USUÁRIO";
+            GvContra.Columns["dataNascimento"].HeaderText= "DATA DE NASCIMENTO";
             GvContra.Columns["nis"].HeaderText= "NIS";
-            GvContra.Columns["cpf"].HeaderText= "CPF";
+            GvContra.Columns["Cpf"].HeaderText= "CPF";
             GvContra.Columns["profissional"].HeaderText= "PROFISSIONAL";
-            GvContra.Columns["quantpessoas"].HeaderText= "QUANT. PESSOAS";
-            GvContra.Columns["rendadeclarada"].HeaderText= "RENDA DECLARADA";
+            GvContra.Columns["quantPessoas"].HeaderText= "QUANT. PESSOAS";
+            GvContra.Columns["rendaDeclarada"].HeaderText= "RENDA DECLARADA";
 
             GvContra.Columns["tipoendereco"].Visible = false;
             GvContra.Columns["logradouro"].Visible = false;
             GvContra.Columns["numero"].Visible = false;
             GvContra.Columns["bairro"].Visible = false;
             GvContra.Columns["referencia"].Visible = false;
-            GvContra.Columns["tipovisita"].Visible = false;
+            GvContra.Columns["tipoVisita"].Visible = false;
             GvContra.Columns["sintese"].Visible = false;
             GvContra.Columns["motivo"].Visible = false;
             GvContra.Columns["outros"].Visible = false;
             GvContra.Columns["resposta"].Visible = false;
-            GvContra.Columns["dataresposta"].Visible = false;
-            GvContra.Columns["quantpessoas"].Visible = false;
-            GvContra.Columns["profissionalresposta"].Visible = false;
+            GvContra.Columns["Dataresposta"].Visible = false;
+            GvContra.Columns["quantPessoas"].Visible = false;
+            GvContra.Columns["profissionalResposta"].Visible = false;
 
             GvContra.RowsDefaultCellStyle.BackColor = Color.SkyBlue;
             GvContra.AlternatingRowsDefaultCellStyle.BackColor = Color.Azure;
@@ -709,7 +709,7 @@ namespace Galnetec.Visao.Forms
         {
             EncaminhamentoNegocio encaminhamentoNegocio = new EncaminhamentoNegocio();
             int quantenc;
-            string codEqui = TssCódigoEquipamento.ToString();
+            string codEqui = TssCódigoEquipamento.Text;
             quantenc = encaminhamentoNegocio.QuantGridContraBll(codEqui);
             TssQuantEncRecebidos.Text = quantenc.ToString();
         }

@@ -151,8 +151,8 @@ namespace Galnetec.dado.Classes
                 {
                     conn.Open();
 
-                    // Deletion is keyed on the ID column.
-                    using (comm = new MySqlCommand("DELETE FROM TBENCAMINHAMENTO WHERE ID = @ID", conn))
+                    // Deletion is keyed on the IDTBENCAMINHAMENTO column.
+                    using (comm = new MySqlCommand("DELETE FROM TBENCAMINHAMENTO WHERE IDTBENCAMINHAMENTO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@ID", encaminhamento.id);
                         comm.ExecuteNonQuery();

@@ -245,11 +245,11 @@ namespace Galnetec.dado.Classes
                 using (conn = new MySqlConnection(strconn))
                 {
                     conn.Open();
-                    // Without wildcards in the value, LIKE counts only exact matches, giving 0
-                    // when there are none.
-                    using (comm = new MySqlCommand("SELECT COUNT(*) FROM TBMEMBROS_FAMILIA WHERE cpfmembros LIKE @cpfmembros", conn))
+                    // Counts the members of the family whose reference person has CpfRfMembro,
+                    // the reference person's own member row left out.
+                    using (comm = new MySqlCommand("SELECT COUNT(*) FROM TBMEMBROS_FAMILIA m INNER JOIN TBFAMILIA f ON m.ID_FAMILIA = f.ID_FAMILIA WHERE f.CPF LIKE @cpfmembros AND m.CPFMEMBROS <> f.CPF", conn))
                     {
-                        comm.Parameters.AddWithValue("@cpfmembros", membrosModelo.CpfMembro);
+                        comm.Parameters.AddWithValue("@cpfmembros", membrosModelo.CpfRfMembro);
                         return Convert.ToInt32(comm.ExecuteScalar());
                     }
                 }

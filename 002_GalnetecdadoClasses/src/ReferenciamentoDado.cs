@@ -188,16 +188,18 @@ namespace Galnetec.dado.Classes
                     string sql;
                     if (referenciamento.Equipamento == equipamentoSedeN1)
                     {
-                        sql = "SELECT * FROM TBFAMILIA WHERE CPF = @cpf";
+                        sql = "SELECT * FROM TBFAMILIA WHERE (CPF = @cpf OR RESPONSAVEL = @nome OR NIS = @nis)";
                     }
                     else
                     {
-                        sql = "SELECT * FROM TBFAMILIA WHERE CPF = @cpf AND equipamento = @equipamento";
+                        sql = "SELECT * FROM TBFAMILIA WHERE (CPF = @cpf OR RESPONSAVEL = @nome OR NIS = @nis) AND equipamento = @equipamento";
                     }
 
                     using (comm = new MySqlCommand(sql, conn))
                     {
                         comm.Parameters.AddWithValue("@cpf", referenciamento.Cpf);
+                        comm.Parameters.AddWithValue("@nome", referenciamento.Nome);
+                        comm.Parameters.AddWithValue("@nis", referenciamento.Nis);
                         // This parameter is also added for the unfiltered query, where it has no
                         // placeholder to bind to.
                         comm.Parameters.AddWithValue("@equipamento", referenciamento.Equipamento);
@@ -330,8 +332,8 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Copies one TBFAMILIA row into the model. Cpf and Equipamento are not assigned, so they
-        /// keep the values the caller searched with.
+        /// Copies one TBFAMILIA row into the model, the Cpf included, so a search by name or NIS
+        /// brings it back. Equipamento is not assigned, so it keeps the value searched with.
         /// </summary>
         private void PreencherReferenciamento
             (MySqlDataReader reader, ReferenciamentoModelo r)
@@ -347,6 +349,7 @@ namespace Galnetec.dado.Classes
             r.Apelido = reader["apelido"].ToString();
             r.Etnia = reader["etnia_raca"].ToString();
             r.Nis = reader["nis"].ToString();
+            r.Cpf = reader["cpf"].ToString();
             r.Rg = reader["rg"].ToString();
             r.EstadoCivil = reader["estado_civil"].ToString();
             r.Telefone = reader["telefone"].ToString();
