@@ -329,13 +329,10 @@ namespace Galnetec.Visao.Forms
 
             DenunciaNegocio denunciaBll = new DenunciaNegocio();
             
-            // Convert.ToInt32 throws FormatException when the code box is empty, which is how
-            // NovoResposta leaves it. It throws OverflowException above 2,147,483,647, and codes
-            // from codigo() can reach 311299235959.
-            int convertCod = Convert.ToInt32(this.TxbCodigoResp.Text);
-            // The reply text is read from RtbRespostaDenuncia on the first tab.
-            denunciaModelo.Resposta = this.RtbRespostaDenuncia.Text;
-            denunciaModelo.Profissional = "profissional";
+            // The complaint answered is the one whose code is on the reply tab.
+            denunciaModelo.Codigo = this.TxbCodigoResp.Text;
+            denunciaModelo.Resposta = this.RtbRespostaResposta.Text;
+            denunciaModelo.Profissional = lblProfissional.Text;
             PicAlterarResp.Enabled = true;
             PicExcluirResp.Enabled = true;
             PicSalvarResp.Enabled = false;
@@ -355,8 +352,8 @@ namespace Galnetec.Visao.Forms
          
             // The record to change is identified by the code from the reply tab.
             denunciaModelo.Codigo = this.TxbCodigoResp.Text;
-            denunciaModelo.Resposta = this.RtbRespostaDenuncia.Text;
-            denunciaModelo.Profissional = "profissional";
+            denunciaModelo.Resposta = this.RtbRespostaResposta.Text;
+            denunciaModelo.ProfissionalResposta = lblProfissional.Text;
             MessageBox.Show(denunciaBll.AlterarRespostaBll(denunciaModelo));
         }
         private void ExlcluirResposta()

@@ -21,10 +21,8 @@ namespace Galnetec.dado.Classes
                 using (conn = new MySqlConnection(strconn))
                 {
                     conn.Open();
-                    // This is a positional insert of 14 values with no column list. Parameter
-                    // order must match the table's column order exactly, and adding a column to
-                    // the table breaks it.
-                    using (comm = new MySqlCommand("INSERT INTO TBDENUNCIA VALUES (@ID, @NOME, @CPF, @TIPO, @LOGRADOURO, @NUMERO, @BAIRRO, @PONTOREFERENCIA, @TELEFONE, @SITUACAO, @ENVIADOPOR, @ENVIADOPARA, @RESPOSTA, @PROFISSIONAL)", conn))
+                    // The 14 values follow the column list; the reply's professional is set later.
+                    using (comm = new MySqlCommand("INSERT INTO TBDENUNCIA (CODIGO, NOME, CPF, TIPO, LOGRADOURO, NUMERO, BAIRRO, REFERENCIA, TELEFONE, SITUACAO, ENVIADOPOR, ENVIADOPARA, RESPOSTA, PROFISSIONAL) VALUES (@ID, @NOME, @CPF, @TIPO, @LOGRADOURO, @NUMERO, @BAIRRO, @PONTOREFERENCIA, @TELEFONE, @SITUACAO, @ENVIADOPOR, @ENVIADOPARA, @RESPOSTA, @PROFISSIONAL)", conn))
                     {
                         comm.Parameters.AddWithValue("@ID", denunciaModelo.Codigo);
                         comm.Parameters.AddWithValue("@NOME", denunciaModelo.Nome);
@@ -111,7 +109,7 @@ namespace Galnetec.dado.Classes
                 {
                     conn.Open();
                     // Removes the whole complaint row, including any answer stored on it.
-                    using (comm = new MySqlCommand("DELETE FROM TBDENUNCIA WHERE ID = @ID", conn))
+                    using (comm = new MySqlCommand("DELETE FROM TBDENUNCIA WHERE CODIGO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@ID", denunciaModelo.Codigo);
                         comm.ExecuteNonQuery();
@@ -138,12 +136,14 @@ namespace Galnetec.dado.Classes
                 using (conn = new MySqlConnection(strconn))
                 {
                     conn.Open();
-                    using (comm = new MySqlCommand("INSERT INTO TBDENUNCIA VALUES (@ID, @CPF, @RESPOSTA, @PROFISSIONAL", conn))
+                    // The reply is stored on the complaint it answers.
+                    using (comm = new MySqlCommand("UPDATE TBDENUNCIA SET RESPOSTA = @RESPOSTA, PROFISSIONALRESPOSTA = @PROFISSIONAL WHERE CODIGO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@ID", denunciaModelo.Codigo);
                         comm.Parameters.AddWithValue("@CPF", denunciaModelo.Cpf);
                         comm.Parameters.AddWithValue("@RESPOSTA", denunciaModelo.Resposta);
                         comm.Parameters.AddWithValue("@PROFISSIONAL", denunciaModelo.Profissional);
+                        comm.ExecuteNonQuery();
                     }
                 }
 

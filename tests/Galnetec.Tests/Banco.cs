@@ -21,38 +21,44 @@ namespace Galnetec.Tests
             Conexao.StringDeConexaoAtual = ConfigurationManager.ConnectionStrings["Galnetec"].ConnectionString;
         }
 
+        private static readonly System.Collections.Generic.List<string> textos = new System.Collections.Generic.List<string>();
+        private static System.Windows.Forms.Timer respondedor;
+
         /// <summary>
-        /// Answers every message box the form opens on this thread (Yes where it asks), so a
-        /// handler runs to its end; the texts shown are kept in order.
+        /// Answers every message box the forms open (Yes where one asks), so a handler runs to
+        /// its end; the texts shown since this call are kept in order. One timer serves every test.
         /// </summary>
         public static System.Collections.Generic.List<string> ResponderMensagens()
         {
-            var textos = new System.Collections.Generic.List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            textos.Clear();
+            if (respondedor == null)
             {
-                foreach (var caixa in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<System.Windows.Forms.Form>(System.Windows.Forms.Application.OpenForms), f => f.GetType().FullName.Contains("MessageBox"))))
+                respondedor = new System.Windows.Forms.Timer { Interval = 100 };
+                respondedor.Tick += (s, e) =>
                 {
-                    textos.Add(Campo<string>(caixa, "msgbox_text"));
-                    var sim = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<System.Windows.Forms.Button>(caixa.Controls), b => b.DialogResult == System.Windows.Forms.DialogResult.Yes);
-                    if (sim != null)
+                    foreach (var caixa in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
                     {
-                        sim.PerformClick();
+                        textos.Add(Campo<string>(caixa, "msgbox_text"));
+                        var sim = caixa.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.DialogResult == System.Windows.Forms.DialogResult.Yes);
+                        if (sim != null)
+                        {
+                            sim.PerformClick();
+                        }
+                        else
+                        {
+                            caixa.Close();
+                        }
                     }
-                    else
-                    {
-                        caixa.Close();
-                    }
-                }
-            };
-            timer.Start();
+                };
+                respondedor.Start();
+            }
             return textos;
         }
 
-        public static void Executar(object form, string metodo)
+        public static void Executar(object form, string metodo, System.EventArgs argumentos = null)
         {
             var metodoInfo = form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic);
-            metodoInfo.Invoke(form, metodoInfo.GetParameters().Length == 0 ? new object[0] : new object[] { form, System.EventArgs.Empty });
+            metodoInfo.Invoke(form, metodoInfo.GetParameters().Length == 0 ? new object[0] : new object[] { form, argumentos ?? System.EventArgs.Empty });
         }
 
         public static T Campo<T>(object form, string nome)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
@@ -99,8 +98,7 @@ namespace Galnetec.Tests
                     var grade = Campo<DataGridView>(recebido, "GvEncaminhamentos");
                     var linha = grade.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Cpf"].Value == familia.Cpf);
                     grade.CurrentCell = linha.Cells[0];
-                    typeof(FrmEncaminhamento).GetMethod("GridEncaminhamentos_CellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(recebido, new object[] { grade, new DataGridViewCellMouseEventArgs(0, linha.Index, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)) });
+                    Executar(recebido, "GridEncaminhamentos_CellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, linha.Index, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
                     Assert.Equal("100001", Campo<ComboBox>(recebido, "CbOrigem").SelectedValue);
                     Assert.Equal(destino, Campo<ComboBox>(recebido, "CbDestino").SelectedValue);
                     Assert.Equal("ASSISTENTE", Campo<ComboBox>(recebido, "CbProfissionalResposta").Text);
