@@ -667,13 +667,12 @@ namespace Galnetec.Visao.Forms
                                     }
                                     else
                                     {
-                                        string raw = val?.ToString().Replace("\\", "\\\\").Replace("'", "''") ?? "";
+                                        // Booleans as 1/0 and numbers in the invariant culture, so the
+                                        // restore reads them back; text keeps its own form, line breaks
+                                        // escaped so that no value splits a statement.
+                                        string raw = (val is bool b ? (b ? "1" : "0") : Convert.ToString(val, System.Globalization.CultureInfo.InvariantCulture)).Replace("\\", "\\\\").Replace("'", "''").Replace("\n", "\\n").Replace("\r", "\\r");
 
-                                        if (DateTime.TryParse(raw, out DateTime parsedDate))
-                                        {
-                                            valores.Append(String.Format("'{0:yyyy-MM-dd HH:mm:ss}',", parsedDate));
-                                        }
-                                        else if (raw == "0000-00-00" || string.IsNullOrWhiteSpace(raw))
+                                        if (val == DBNull.Value)
                                         {
                                             valores.Append("NULL,");
                                         }

@@ -53,12 +53,12 @@ namespace Galnetec.dado.Classes
 
         public string AtualizarDal(ProgramasModelo modelo)
         {
-            // Rows are matched on ID, but the value bound to @NOME is NomePrograma. The program
-            // name cannot change here because it is the match key.
+            // Rows are matched on NOME_PROGRAMA, so the program name cannot change here because it
+            // is the match key.
             var txt = @"UPDATE TBPROGRAMAS SET
                            ESFERA=@ESFERA,
                            CRITERIOS=@CRITERIOS
-                           WHERE ID=@NOME";
+                           WHERE NOME_PROGRAMA=@NOME";
             try
             {
                 using (conn = new MySqlConnection(strconn))
@@ -89,11 +89,11 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Programa is compared with the ID column; the success text is the insert's.
+        /// Programa is compared with the NOME_PROGRAMA column; the success text is the insert's.
         /// </summary>
         public string ExcluirDal(string programa)
         {
-            var txt = @"DELETE FROM TBPROGRAMAS WHERE ID=@PROGRAMA";
+            var txt = @"DELETE FROM TBPROGRAMAS WHERE NOME_PROGRAMA=@PROGRAMA";
             try
             {
                 using (conn = new MySqlConnection(strconn))

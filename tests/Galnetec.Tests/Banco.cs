@@ -25,6 +25,11 @@ namespace Galnetec.Tests
         private static System.Windows.Forms.Timer respondedor;
 
         /// <summary>
+        /// The file that an open or save dialog of the forms answers with.
+        /// </summary>
+        public static string ArquivoDosDialogos { get; set; }
+
+        /// <summary>
         /// Answers every message box the forms open (Yes where one asks), so a handler runs to
         /// its end; the texts shown since this call are kept in order. One timer serves every test.
         /// </summary>
@@ -36,6 +41,12 @@ namespace Galnetec.Tests
                 respondedor = new System.Windows.Forms.Timer { Interval = 100 };
                 respondedor.Tick += (s, e) =>
                 {
+                    foreach (var dialogo in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().FullName.Contains("CommonDialog")).ToList())
+                    {
+                        var controles = Todos(dialogo).ToList();
+                        controles.OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = ArquivoDosDialogos;
+                        controles.OfType<System.Windows.Forms.Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    }
                     foreach (var caixa in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
                     {
                         textos.Add(Campo<string>(caixa, "msgbox_text"));
@@ -53,6 +64,18 @@ namespace Galnetec.Tests
                 respondedor.Start();
             }
             return textos;
+        }
+
+        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> Todos(System.Windows.Forms.Control pai)
+        {
+            foreach (System.Windows.Forms.Control filho in pai.Controls)
+            {
+                yield return filho;
+                foreach (var neto in Todos(filho))
+                {
+                    yield return neto;
+                }
+            }
         }
 
         public static void Executar(object form, string metodo, System.EventArgs argumentos = null)
