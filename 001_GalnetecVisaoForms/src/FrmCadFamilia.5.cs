@@ -606,6 +606,7 @@ namespace Galnetec.Visao.Forms
             saudeModelo.Asma = chkAsma.Checked;
             saudeModelo.Trombose = chkTrombose.Checked;
             saudeModelo.ProblemaPele = chkProblemaPele.Checked;
+            saudeModelo.OutraDoenca = chkOutraDoenca.Checked;
             saudeModelo.QualDoenca = txbQualDoenca.Text;
 
             // QUESTÃO 2
@@ -721,6 +722,7 @@ namespace Galnetec.Visao.Forms
             saudeModelo.Asma = chkAsma.Checked;
             saudeModelo.Trombose = chkTrombose.Checked;
             saudeModelo.ProblemaPele = chkProblemaPele.Checked;
+            saudeModelo.OutraDoenca = chkOutraDoenca.Checked;
             saudeModelo.QualDoenca = txbQualDoenca.Text;
 
             // QUESTÃO 2

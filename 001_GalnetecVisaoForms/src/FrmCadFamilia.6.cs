@@ -44,6 +44,7 @@ namespace Galnetec.Visao.Forms
             chkAsma.Checked = saude.Asma;
             chkTrombose.Checked = saude.Trombose;
             chkProblemaPele.Checked = saude.ProblemaPele;
+            chkOutraDoenca.Checked = saude.OutraDoenca;
             txbQualDoenca.Text = saude.QualDoenca;
             rbSimVacinacao.Checked = saude.SimVacinacao;
             rbNaoVacinacao.Checked = saude.NaoVacinacao;

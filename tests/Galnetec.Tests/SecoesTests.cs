@@ -28,7 +28,7 @@ namespace Galnetec.Tests
         }
 
         [Fact]
-        public void HealthSectionKeepsHospitalAndBothCountsAndHealthRowsAreNotStoredTwice()
+        public void HealthSectionKeepsEveryAnswerAndHealthRowsAreNotStoredTwice()
         {
             var familia = FamiliaTests.NovaFamilia();
             var mensagens = ResponderMensagens();
@@ -37,6 +37,7 @@ namespace Galnetec.Tests
                 using (var form = AbrirFamilia(familia))
                 {
                     Campo<CheckBox>(form, "chkHospital").Checked = true;
+                    Campo<CheckBox>(form, "chkOutraDoenca").Checked = true;
                     Campo<TextBox>(form, "txbSimQuantas").Text = "1";
                     Campo<TextBox>(form, "txbQuantasAbortou").Text = "2";
                     Executar(form, "Salvar7");
@@ -50,6 +51,7 @@ namespace Galnetec.Tests
                 using (var form = AbrirFamilia(familia))
                 {
                     Assert.True(Campo<CheckBox>(form, "chkHospital").Checked);
+                    Assert.True(Campo<CheckBox>(form, "chkOutraDoenca").Checked);
                     Assert.Equal("1", Campo<TextBox>(form, "txbSimQuantas").Text);
                     Assert.Equal("2", Campo<TextBox>(form, "txbQuantasAbortou").Text);
 
