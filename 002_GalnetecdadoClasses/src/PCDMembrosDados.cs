@@ -110,23 +110,7 @@ namespace Galnetec.dado.Classes
         /// </summary>
         public List<string> CarregarNomesMembrosDal(int idFamilia)
         {
-            List<string> nomes = new List<string>();
-            using (conn = new MySqlConnection(strconn))
-            {
-                conn.Open();
-                using (comm = new MySqlCommand("SELECT NOMEMEMBROS FROM TBMEMBROS_FAMILIA WHERE ID_FAMILIA = @Id_Familia", conn))
-                {
-                    comm.Parameters.AddWithValue("@Id_Familia", idFamilia);
-                    using (reader = comm.ExecuteReader())
-                    {
-                        while (reader.Read())
-                        {
-                            nomes.Add(reader["NOMEMEMBROS"].ToString());
-                        }
-                    }
-                }
-            }
-            return nomes;
+            return new _8IdososDados().ListarMembrosPorFamiliaDal(idFamilia).ConvertAll(membro => membro.Nome);
         }
 
         private void PreencherParametros(MySqlCommand comando, PCDMembrosModelo pcd)

@@ -13,23 +13,7 @@ namespace Galnetec.dado.Classes
     {
         public List<TabSaudeModelo> BuscarNomesMembrosFamilia(int idFamilia)
         {
-            List<TabSaudeModelo> lista = new List<TabSaudeModelo>();
-            using (conn = new MySqlConnection(strconn))
-            {
-                conn.Open();
-                using (comm = new MySqlCommand("SELECT NOMEMEMBROS FROM TBMEMBROS_FAMILIA WHERE ID_FAMILIA = @Id_Familia", conn))
-                {
-                    comm.Parameters.AddWithValue("@Id_Familia", idFamilia);
-                    using (reader = comm.ExecuteReader())
-                    {
-                        while (reader.Read())
-                        {
-                            lista.Add(new TabSaudeModelo { Quem = reader["NOMEMEMBROS"].ToString(), Id_FamiliaFk = idFamilia });
-                        }
-                    }
-                }
-            }
-            return lista;
+            return new _8IdososDados().ListarMembrosPorFamiliaDal(idFamilia).ConvertAll(membro => new TabSaudeModelo { Quem = membro.Nome, Id_FamiliaFk = idFamilia });
         }
 
         public void InserirSaudeDal(TabSaudeModelo modelo)
