@@ -19,9 +19,20 @@ namespace Galnetec.Tests
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
             Conexao.StringDeConexaoAtual = ConfigurationManager.ConnectionStrings["Galnetec"].ConnectionString;
+            // The chart page the installed program finds next to its exe; under the test host
+            // Application.StartupPath is not this folder, so it goes where the program copies it.
+            string pagina = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "Galnetec", "Relatorios", "cadFamilia.html");
+            if (!System.IO.File.Exists(pagina))
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(pagina));
+                System.IO.File.Copy(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Relatorios", "cadFamilia.html"), pagina);
+            }
         }
 
         private static readonly System.Collections.Generic.List<string> textos = new System.Collections.Generic.List<string>();
+        // A Windows Forms timer ticks only in the message loop of the thread that made it, and
+        // xunit may run each test on another thread: each thread gets its own.
+        [System.ThreadStatic]
         private static System.Windows.Forms.Timer respondedor;
 
         /// <summary>
@@ -31,7 +42,7 @@ namespace Galnetec.Tests
 
         /// <summary>
         /// Answers every message box the forms open (Yes where one asks), so a handler runs to
-        /// its end; the texts shown since this call are kept in order. One timer serves every test.
+        /// its end; the texts shown since this call are kept in order.
         /// </summary>
         public static System.Collections.Generic.List<string> ResponderMensagens()
         {
@@ -50,7 +61,7 @@ namespace Galnetec.Tests
                     foreach (var caixa in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().FullName.Contains("MessageBox")).ToList())
                     {
                         textos.Add(Campo<string>(caixa, "msgbox_text"));
-                        var sim = caixa.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.DialogResult == System.Windows.Forms.DialogResult.Yes);
+                        var sim = caixa.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.DialogResult == System.Windows.Forms.DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
                         if (sim != null)
                         {
                             sim.PerformClick();
