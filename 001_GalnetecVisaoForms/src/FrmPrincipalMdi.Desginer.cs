@@ -260,27 +260,23 @@ namespace Galnetec.Visao.Forms
                 this.OstCadUsuarioAdministracao, this.OstCadUnidadeAdministracao,
                 this.OstBairroDistrito, this.OstCCI, this.OstAtivacao, this.OstAlterarSenha });
             this.TsmAdministracao.Name = "TsmAdministracao";
-            this.TsmAdministracao.Enabled = false;
             this.TsmAdministracao.Size = new System.Drawing.Size(96, 20);
             this.TsmAdministracao.Text = "Administração";
 
             // OstCadUsuarioAdministracao
             this.OstCadUsuarioAdministracao.Name = "OstCadUsuarioAdministracao";
-            this.OstCadUsuarioAdministracao.Enabled = false;
             this.OstCadUsuarioAdministracao.Size = new System.Drawing.Size(148, 22);
             this.OstCadUsuarioAdministracao.Text = "Usuário";
             this.OstCadUsuarioAdministracao.Click += new System.EventHandler(this.usuárioToolStripMenuItem_Click);
 
             // OstCadUnidadeAdministracao
             this.OstCadUnidadeAdministracao.Name = "OstCadUnidadeAdministracao";
-            this.OstCadUnidadeAdministracao.Enabled = false;
             this.OstCadUnidadeAdministracao.Size = new System.Drawing.Size(148, 22);
             this.OstCadUnidadeAdministracao.Text = "Equipamento";
             this.OstCadUnidadeAdministracao.Click += new System.EventHandler(this.unidadeToolStripMenuItem_Click);
 
             // OstBairroDistrito
             this.OstBairroDistrito.Name = "OstBairroDistrito";
-            this.OstBairroDistrito.Enabled = false;
             this.OstBairroDistrito.Size = new System.Drawing.Size(148, 22);
             this.OstBairroDistrito.Text = "Bairro/Distrito";
             this.OstBairroDistrito.Click += new System.EventHandler(this.bairroDistritoToolStripMenuItem_Click);
@@ -293,7 +289,6 @@ namespace Galnetec.Visao.Forms
 
             // OstAtivacao
             this.OstAtivacao.Name = "OstAtivacao";
-            this.OstAtivacao.Enabled = false;
             this.OstAtivacao.Size = new System.Drawing.Size(148, 22);
             this.OstAtivacao.Text = "Ativação";
             this.OstAtivacao.Click += new System.EventHandler(this.OstAtivacao_Click);
@@ -316,7 +311,6 @@ namespace Galnetec.Visao.Forms
             this.OstCadastroUnico.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAssistenteSocialCadun, this.OstEntrevistador});
             this.OstCadastroUnico.Name = "OstCadastroUnico";
-            this.OstCadastroUnico.Enabled = false;
             this.OstCadastroUnico.Size = new System.Drawing.Size(206, 22);
             this.OstCadastroUnico.Text = "Cadastro Único";
 
@@ -324,7 +318,6 @@ namespace Galnetec.Visao.Forms
             this.OstAssistenteSocialCadun.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtendimentoASCadun, this.OstEncaminhamentoASCadun });
             this.OstAssistenteSocialCadun.Name = "OstAssistenteSocialCadun";
-            this.OstAssistenteSocialCadun.Enabled = false;
             this.OstAssistenteSocialCadun.Size = new System.Drawing.Size(161, 22);
             this.OstAssistenteSocialCadun.Text = "Assistente Social";
 
@@ -344,13 +337,11 @@ namespace Galnetec.Visao.Forms
             this.OstEntrevistador.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.tssAgendaDigital});
             this.OstEntrevistador.Name = "OstEntrevistador";
-            this.OstEntrevistador.Enabled = false;
             this.OstEntrevistador.Size = new System.Drawing.Size(161, 22);
             this.OstEntrevistador.Text = "Entrevistadores";
 
             // tssAgendaDigital
             this.tssAgendaDigital.Name = "tssAgendaDigital";
-            this.tssAgendaDigital.Enabled = false;
             this.tssAgendaDigital.Size = new System.Drawing.Size(152, 22);
             this.tssAgendaDigital.Text = "Agenda Digital";
             this.tssAgendaDigital.Click += new System.EventHandler(this.tssAgendaDigital_Click);
@@ -359,13 +350,11 @@ namespace Galnetec.Visao.Forms
             this.ostCRAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstReferenciamentoCRAS, this.OstEquipeCRAS});
             this.ostCRAS.Name = "ostCRAS";
-            this.ostCRAS.Enabled = false;
             this.ostCRAS.Size = new System.Drawing.Size(206, 22);
             this.ostCRAS.Text = "CRAS";
 
             // OstReferenciamentoCRAS
             this.OstReferenciamentoCRAS.Name = "OstReferenciamentoCRAS";
-            this.OstReferenciamentoCRAS.Enabled = false;
             this.OstReferenciamentoCRAS.Size = new System.Drawing.Size(178, 22);
             this.OstReferenciamentoCRAS.Text = "Cadastro da Família";
             this.OstReferenciamentoCRAS.Click += new System.EventHandler(this.referenciamentoToolStripMenuItem_Click);
@@ -374,7 +363,6 @@ namespace Galnetec.Visao.Forms
             this.OstEquipeCRAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstASCRAS, this.OstPsicologoCRAS, this.OstPedagogoCRAS});
             this.OstEquipeCRAS.Name = "OstEquipeCRAS";
-            this.OstEquipeCRAS.Enabled = false;
             this.OstEquipeCRAS.Size = new System.Drawing.Size(178, 22);
             this.OstEquipeCRAS.Text = "Equipe Técnica";
 
@@ -382,7 +370,6 @@ namespace Galnetec.Visao.Forms
             this.OstASCRAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtendimentoASCRAS, this.TsmEncaminhamentoASCRAS});
             this.OstASCRAS.Name = "OstASCRAS";
-            this.OstASCRAS.Enabled = false;
             this.OstASCRAS.Size = new System.Drawing.Size(161, 22);
             this.OstASCRAS.Text = "Assistente Social";
 
@@ -402,7 +389,6 @@ namespace Galnetec.Visao.Forms
             this.OstPsicologoCRAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtendimentoPsiCRAS, this.OstEncaminhamentoPsiCRAS});
             this.OstPsicologoCRAS.Name = "OstPsicologoCRAS";
-            this.OstPsicologoCRAS.Enabled = false;
             this.OstPsicologoCRAS.Size = new System.Drawing.Size(161, 22);
             this.OstPsicologoCRAS.Text = "Psicólogo(a)";
 
@@ -422,7 +408,6 @@ namespace Galnetec.Visao.Forms
             this.OstPedagogoCRAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtenimentoCRAS, this.OstEncaminhamentoPedaCRAS });
             this.OstPedagogoCRAS.Name = "OstPedagogoCRAS";
-            this.OstPedagogoCRAS.Enabled = false;
             this.OstPedagogoCRAS.Size = new System.Drawing.Size(161, 22);
             this.OstPedagogoCRAS.Text = "Pedagogo(a)";
 
@@ -442,7 +427,6 @@ namespace Galnetec.Visao.Forms
             this.OstCREAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstEquipeCREAS});
             this.OstCREAS.Name = "OstCREAS";
-            this.OstCREAS.Enabled = false;
             this.OstCREAS.Size = new System.Drawing.Size(206, 22);
             this.OstCREAS.Text = "CREAS";
 
@@ -450,7 +434,6 @@ namespace Galnetec.Visao.Forms
             this.OstEquipeCREAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstASCREAS, this.OstPsiCREAS});
             this.OstEquipeCREAS.Name = "OstEquipeCREAS";
-            this.OstEquipeCREAS.Enabled = false;
             this.OstEquipeCREAS.Size = new System.Drawing.Size(152, 22);
             this.OstEquipeCREAS.Text = "Equipe Técnica";
 
@@ -458,7 +441,6 @@ namespace Galnetec.Visao.Forms
             this.OstASCREAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtendimentoASCREAS, this.encaminhamentoToolStripMenuItem});
             this.OstASCREAS.Name = "OstASCREAS";
-            this.OstASCREAS.Enabled = false;
             this.OstASCREAS.Size = new System.Drawing.Size(161, 22);
             this.OstASCREAS.Text = "Assistente Social";
 
@@ -478,7 +460,6 @@ namespace Galnetec.Visao.Forms
             this.OstPsiCREAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstAtendimentoPsiCREAS, this.encaminhamentoToolStripMenuItem1});
             this.OstPsiCREAS.Name = "OstPsiCREAS";
-            this.OstPsiCREAS.Enabled = false;
             this.OstPsiCREAS.Size = new System.Drawing.Size(161, 22);
             this.OstPsiCREAS.Text = "Psicólogo(a)";
 
@@ -498,7 +479,6 @@ namespace Galnetec.Visao.Forms
             this.OstUnidade.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstASUnidade});
             this.OstUnidade.Name = "OstUnidade";
-            this.OstUnidade.Enabled = false;
             this.OstUnidade.Size = new System.Drawing.Size(206, 22);
             this.OstUnidade.Text = "Unidade de Acolhimento";
 
@@ -519,7 +499,6 @@ namespace Galnetec.Visao.Forms
             this.OstConselhos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstCMAS, this.OstTutelar, this.OstIdoso, this.OstCMDCA, this.OstMulher});
             this.OstConselhos.Name = "OstConselhos";
-            this.OstConselhos.Enabled = false;
             this.OstConselhos.Size = new System.Drawing.Size(206, 22);
             this.OstConselhos.Text = "Conselhos";
 
@@ -632,7 +611,6 @@ namespace Galnetec.Visao.Forms
                 this.OstCensoSUAS, this.OstDenuncia, this.OstGeradorFolhaValeGás,
                 this.OstVerificaçãoDeBases, this.OstDiagnostico, this.OstBackup });
             this.TsmFerramentas.Name = "TsmFerramentas";
-            this.TsmFerramentas.Enabled = false;
             this.TsmFerramentas.Size = new System.Drawing.Size(84, 20);
             this.TsmFerramentas.Text = "Ferramentas";
 
@@ -640,7 +618,6 @@ namespace Galnetec.Visao.Forms
             this.OstCensoSUAS.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstCensoCadun, this.OstCensoCRAS, this.OstCensoCREAS, this.OstCensoUnidade});
             this.OstCensoSUAS.Name = "OstCensoSUAS";
-            this.OstCensoSUAS.Enabled = false;
             this.OstCensoSUAS.Size = new System.Drawing.Size(229, 22);
             this.OstCensoSUAS.Text = "Censo SUAS";
 
@@ -666,7 +643,6 @@ namespace Galnetec.Visao.Forms
 
             // OstDenuncia
             this.OstDenuncia.Name = "OstDenuncia";
-            this.OstDenuncia.Enabled = false;
             this.OstDenuncia.Size = new System.Drawing.Size(229, 22);
             this.OstDenuncia.Text = "Denúncia";
             this.OstDenuncia.Click += new System.EventHandler(this.denúnciaToolStripMenuItem_Click);
@@ -685,7 +661,6 @@ namespace Galnetec.Visao.Forms
 
             // OstDiagnostico
             this.OstDiagnostico.Name = "OstDiagnostico";
-            this.OstDiagnostico.Enabled = false;
             this.OstDiagnostico.Size = new System.Drawing.Size(229, 22);
             this.OstDiagnostico.Text = "Diagnóstico Situacional";
             this.OstDiagnostico.Click += new System.EventHandler(this.OstDiagnostico_Click);
@@ -694,7 +669,6 @@ namespace Galnetec.Visao.Forms
             this.OstBackup.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
                 this.OstGerar, this.OstRestaurar});
             this.OstBackup.Name = "OstBackup";
-            this.OstBackup.Enabled = false;
             this.OstBackup.Size = new System.Drawing.Size(229, 22);
             this.OstBackup.Text = "Backup";
 

@@ -399,7 +399,6 @@ namespace Galnetec.Visao.Forms
         private void encaminhamento()
         {
             FrmEncaminhamento encaminhamento = new FrmEncaminhamento();
-            encaminhamento.MdiParent = this;
             encaminhamento.TssUsuario.Text = this.TssUsuario.Text;
             encaminhamento.TssCPFUsuario.Text = this.TssCPFUsuario.Text;
             encaminhamento.TssCódigoEquipamento.Text = this.TssCodigoEquipamento.Text;

@@ -31,7 +31,7 @@ namespace Galnetec.Tests
             }
         }
 
-        private static FrmPrincipalMdi AbrirPrincipal(string perfil)
+        private static FrmPrincipalMdi AbrirPrincipal(string perfil, string municipio = "CIDADE")
         {
             var principal = new FrmPrincipalMdi();
             principal.TssUsuario.Text = "TESTE";
@@ -39,26 +39,58 @@ namespace Galnetec.Tests
             principal.TssPerfil.Text = perfil;
             principal.TssNomeEquipamento.Text = "CRAS SEDE";
             principal.TssCodigoEquipamento.Text = "100001";
-            principal.TssMunicipio.Text = "CIDADE";
+            principal.TssMunicipio.Text = municipio;
             principal.Show();
             return principal;
         }
+
+        private static bool Habilitado(FrmPrincipalMdi principal, string item) => Campo<ToolStripMenuItem>(principal, item).Enabled;
 
         [Fact]
         public void MainWindowMenusFollowTheProfile()
         {
             using (var administrador = AbrirPrincipal("ADMINISTRADOR"))
             {
-                Assert.True(Campo<ToolStripMenuItem>(administrador, "TsmAdministracao").Enabled);
-                Assert.True(Campo<ToolStripMenuItem>(administrador, "OstCadUsuarioAdministracao").Enabled);
+                Assert.True(Habilitado(administrador, "TsmAdministracao"));
+                Assert.True(Habilitado(administrador, "OstCadUsuarioAdministracao"));
+                Assert.True(Habilitado(administrador, "tssAgendaDigital"));
                 administrador.Hide();
             }
             using (var entrevistador = AbrirPrincipal("ENTREVISTADOR"))
             {
-                Assert.False(Campo<ToolStripMenuItem>(entrevistador, "TsmAdministracao").Enabled);
-                Assert.False(Campo<ToolStripMenuItem>(entrevistador, "OstCadUsuarioAdministracao").Enabled);
-                Assert.True(Campo<ToolStripMenuItem>(entrevistador, "OstEntrevistador").Enabled);
+                Assert.True(Habilitado(entrevistador, "TsmAdministracao"));
+                Assert.False(Habilitado(entrevistador, "OstCadUsuarioAdministracao"));
+                Assert.True(Habilitado(entrevistador, "OstAlterarSenha"));
+                Assert.True(Habilitado(entrevistador, "OstEntrevistador"));
+                Assert.False(Habilitado(entrevistador, "tssAgendaDigital"));
                 entrevistador.Hide();
+            }
+            using (var jalladex = AbrirPrincipal("ENTREVISTADOR", "JALLADEX"))
+            {
+                Assert.True(Habilitado(jalladex, "tssAgendaDigital"));
+                jalladex.Hide();
+            }
+            using (var adminSistema = AbrirPrincipal("ADMIN SISTEMA"))
+            {
+                Assert.True(Habilitado(adminSistema, "OstCadUsuarioAdministracao"));
+                Assert.True(Habilitado(adminSistema, "TsmAdministracao"));
+                adminSistema.Hide();
+            }
+        }
+
+        [Fact]
+        public void ReferralMenuItemsShowOneReferralScreen()
+        {
+            using (var administrador = AbrirPrincipal("ADMINISTRADOR"))
+            {
+                foreach (var item in new[] { "OstEncaminhamentoASCadun", "TsmEncaminhamentoASCRAS", "OstEncaminhamentoPsiCRAS" })
+                {
+                    Campo<ToolStripMenuItem>(administrador, item).PerformClick();
+                    var encaminhamento = Assert.Single(administrador.MdiChildren.OfType<FrmEncaminhamento>());
+                    Assert.True(encaminhamento.Visible);
+                    Assert.Equal("100001", encaminhamento.TssCódigoEquipamento.Text);
+                }
+                administrador.Hide();
             }
         }
 
