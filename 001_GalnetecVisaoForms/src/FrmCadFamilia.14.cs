@@ -1009,6 +1009,7 @@ namespace Galnetec.Visao.Forms
             this.rbSimProblemaSaude.TabStop = true;
             this.rbSimProblemaSaude.Text = "SIM";
             this.rbSimProblemaSaude.UseVisualStyleBackColor = true;
+            this.rbSimProblemaSaude.CheckedChanged += new System.EventHandler(this.rbNaoProblemaSaude_CheckedChanged);
             // 
             // rbNaoProblemaSaude
             // 

@@ -245,8 +245,9 @@ namespace Galnetec.Visao.Forms
             Alterar8();
         }
         /// <summary>
-        /// The section update runs and its message is shown before the member update. An exception
-        /// in the member update therefore comes after the user has already seen "alterados".
+        /// The section update runs and its message is shown before the member update and the insert
+        /// of the grid's new members. An exception in either therefore comes after the user has
+        /// already seen "alterados".
         /// </summary>
         private void Alterar8()
         {
@@ -280,6 +281,7 @@ namespace Galnetec.Visao.Forms
 
             MessageBox.Show("Dados alterados com sucesso!");
             AtualizarIdososNaTabela();  // Atualiza a tabela dos outros idosos
+            SalvarIdososNaTabela();
 
         }
         /// <summary>

@@ -726,7 +726,6 @@ namespace Galnetec.Visao.Forms
 
 
             ExcluirIdosoMembro(selecionado);
-            CarregarGridIdoso();
             // SelectedIndex -1 leaves nothing selected. This also empties the Text of a
             // DropDown-style combo.
             cbSelecioneIdoso.SelectedIndex = -1;

@@ -257,7 +257,7 @@ namespace Galnetec.Visao.Forms
             TextBox txb = txbComoAconteceu;
             RadioButton rb = rbNaoViolencia;
             Panel panel = panel51;
-            txb.Enabled = rb.Checked;
+            txb.Enabled = !rb.Checked;
             if (rb.Checked)
             {
                 txb.BackColor = Color.Gainsboro;
@@ -800,7 +800,7 @@ namespace Galnetec.Visao.Forms
             TextBox txb = txbQuaisArtisticosCulturais;
             RadioButton rb = rbSimArtisticosCulturais;
             Panel panel = panel42;
-            txb.Enabled = !rb.Checked;
+            txb.Enabled = rb.Checked;
             if (!rb.Checked)
             {
                 txb.BackColor = Color.Gainsboro;

@@ -116,6 +116,7 @@ namespace Galnetec.Visao.Forms
             if (CbOrigem.Text == "" || CbOrigem.Text == "00000")
             {
                 MessageBox.Show("Selecione um equipamento de origem!");
+                return;
             }
             else
             {
@@ -124,6 +125,7 @@ namespace Galnetec.Visao.Forms
             if (CbDestino.Text == "" || CbDestino.Text == "00000")
             {
                 MessageBox.Show("Selecione um equipamento de destino!");
+                return;
             }
             else 
             {
@@ -312,9 +314,9 @@ namespace Galnetec.Visao.Forms
         }
 
         /// <summary>
-        /// Marks the referral as Finalizado. Only status, CPF and professional are set on the
-        /// model, so the business layer must find the record by CPF. The button's DialogResult is
-        /// Cancel, so clicking it closes this form if the form was opened with ShowDialog.
+        /// Marks the referral as Finalizado, keeping its synthesis. The business layer finds the
+        /// record by CPF. The button's DialogResult is Cancel, so clicking it closes this form if the
+        /// form was opened with ShowDialog.
         /// </summary>
         private void BtnFinalizar_Click(object sender, EventArgs e)
         {
@@ -327,6 +329,7 @@ namespace Galnetec.Visao.Forms
                 mskcpf = mskcpf.Replace(".", "");
                 mskcpf = mskcpf.Replace("-", "");
                 encaminhamentoModelo.Cpf = mskcpf;
+                encaminhamentoModelo.sintese = RtbSintese.Text;
                 encaminhamentoModelo.profissional = TssCPFUsuario.Text;
                 encaminhamentoNegocio.AlterarEncaminhamentoBll(encaminhamentoModelo);               
                 MessageBox.Show("Encaminhamento finalizado com sucesso!");

@@ -64,6 +64,45 @@ namespace Galnetec.Tests
         }
 
         [Fact]
+        public void ReferralWithoutDestinationIsNotStoredAndFinalizingKeepsTheSynthesis()
+        {
+            var familia = FamiliaTests.NovaFamilia();
+            var mensagens = ResponderMensagens();
+            try
+            {
+                using (var form = Abrir("100001"))
+                {
+                    Executar(form, "TsBtnNovo_Click");
+                    Pesquisar(form, "CPF", familia.Cpf);
+                    Campo<ComboBox>(form, "CbDestino").SelectedIndex = -1;
+                    Campo<RichTextBox>(form, "RtbSintese").Text = "SINTESE";
+                    Executar(form, "TsBtnSalvar_Click");
+                    Assert.Equal("Selecione um equipamento de destino!", mensagens.Last());
+                    Assert.Null(Lido(familia.Cpf));
+
+                    Campo<ComboBox>(form, "CbDestino").SelectedValue = "100001";
+                    Executar(form, "TsBtnSalvar_Click");
+                    Assert.Contains("sucesso", mensagens.Last());
+                    Executar(form, "BtnFinalizar_Click");
+                    Assert.Equal("Finalizado", Lido(familia.Cpf).situacao);
+                    Assert.Equal("SINTESE", Lido(familia.Cpf).sintese);
+                    form.Hide();
+                }
+            }
+            finally
+            {
+                using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
+                {
+                    conn.Open();
+                    var comm = new MySqlCommand("DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", conn);
+                    comm.Parameters.AddWithValue("@cpf", familia.Cpf);
+                    comm.ExecuteNonQuery();
+                }
+                FamiliaTests.ExcluirFamilia(familia);
+            }
+        }
+
+        [Fact]
         public void ReferralGoesToItsDestinationIsOpenedAlteredAnsweredAndDeleted()
         {
             var familia = FamiliaTests.NovaFamilia();

@@ -110,6 +110,88 @@ namespace Galnetec.Tests
         }
 
         [Fact]
+        public void AnswersSimOpenTheirFollowUpsAndKeepThemAfterAReload()
+        {
+            ResponderMensagens();
+            using (var nova = new FrmCadFamilia())
+            {
+                nova.Show();
+                Campo<TabControl>(nova, "tabCadFamilia").SelectedTab = Campo<TabPage>(nova, "tabPageSaude");
+                Campo<RadioButton>(nova, "rbSimProblemaSaude").Checked = true;
+                Assert.True(Campo<ComboBox>(nova, "cbSelecionePessoaSaude").Visible);
+            }
+
+            var familia = FamiliaTests.NovaFamilia();
+            try
+            {
+                using (var form = AbrirFamilia(familia))
+                {
+                    foreach (var (pergunta, texto) in new[] { ("ArtisticosCulturais", "txbQuaisArtisticosCulturais"), ("Violencia", "txbComoAconteceu") })
+                    {
+                        Campo<RadioButton>(form, "rbSim" + pergunta).Checked = true;
+                        Campo<RadioButton>(form, "rbNao" + pergunta).Checked = true;
+                        Assert.False(Campo<TextBox>(form, texto).Enabled, texto);
+                        Campo<RadioButton>(form, "rbSim" + pergunta).Checked = true;
+                        Assert.True(Campo<TextBox>(form, texto).Enabled, texto);
+                    }
+                    Campo<TextBox>(form, "txbQuaisArtisticosCulturais").Text = "TEATRO";
+                    Executar(form, "Salvar6");
+                    Campo<TextBox>(form, "txbComoAconteceu").Text = "NA RUA";
+                    Executar(form, "Salvar7");
+                }
+                using (var form = AbrirFamilia(familia))
+                {
+                    Assert.Equal("TEATRO", Campo<TextBox>(form, "txbQuaisArtisticosCulturais").Text);
+                    Assert.True(Campo<TextBox>(form, "txbQuaisArtisticosCulturais").Enabled);
+                    Assert.Equal("NA RUA", Campo<TextBox>(form, "txbComoAconteceu").Text);
+                    Assert.True(Campo<TextBox>(form, "txbComoAconteceu").Enabled);
+                }
+            }
+            finally
+            {
+                new _6LazerNegocio().ExcluirLazerBll(new _6LazerModelo { Id_FamiliaFK = familia.Id });
+                new _7SaudeNegocio().ExcluirSaudeBll(familia.Id);
+                FamiliaTests.ExcluirFamilia(familia);
+            }
+        }
+
+        [Fact]
+        public void SecondElderlyPersonIsStoredByAlterAndDeletingOneLeavesTheOtherOnce()
+        {
+            var familia = FamiliaTests.NovaFamilia();
+            var segundo = FamiliaTests.NovoMembro(familia.Id, "AVO " + familia.Id, "AVÓ");
+            ResponderMensagens();
+            try
+            {
+                using (var form = AbrirFamilia(familia))
+                {
+                    Campo<ComboBox>(form, "cbSelecioneIdoso").Text = familia.Nome;
+                    Executar(form, "btnAdicionarIdoso_Click");
+                    Executar(form, "Salvar8");
+                    Campo<ComboBox>(form, "cbSelecioneIdoso").Text = segundo.NomeMembros;
+                    Executar(form, "btnAdicionarIdoso_Click");
+                    Executar(form, "Alterar8");
+                }
+                using (var form = AbrirFamilia(familia))
+                {
+                    var grade = Campo<DataGridView>(form, "dgvIdoso");
+                    Assert.Equal(new[] { familia.Nome, segundo.NomeMembros }, grade.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value).OrderBy(n => n != familia.Nome));
+
+                    Campo<ComboBox>(form, "cbSelecioneIdoso").Text = familia.Nome;
+                    Executar(form, "btnExcluirIdoso_Click");
+                    Assert.Equal(new[] { segundo.NomeMembros }, grade.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (string)r.Cells[0].Value));
+                    Assert.Equal(segundo.NomeMembros, new IdosoMembroNegocio().ListarIdososPorFamiliaBll(familia.Id).Single().Idoso);
+                }
+            }
+            finally
+            {
+                new _8IdososNegocio().ExcluirBll(familia.Id);
+                new IdosoMembroNegocio().ExcluirTodosIdososMembroBll(new IdosoMembroModelo { Id_Familia = familia.Id });
+                FamiliaTests.ExcluirFamilia(familia);
+            }
+        }
+
+        [Fact]
         public void PcdMemberIsAddedUpdatedAndDeletedFromTheForm()
         {
             var familia = FamiliaTests.NovaFamilia();
