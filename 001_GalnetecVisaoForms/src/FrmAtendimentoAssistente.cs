@@ -367,6 +367,7 @@ namespace Galnetec.Visao.Forms
             new ParceiroNegocio().BuscarParceiroBll(parceiro);
             if (parceiro.idparceiro == 0)
             {
+                txbIdParceiro.Clear();
                 MessageBox.Show("Parceiro não encontrado!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }

@@ -129,7 +129,7 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// The argument is not used; every partner is returned, with only the name filled in.
+        /// The argument is not used; every partner is returned with its id, name and contact.
         /// </summary>
         public List<ParceiroModelo> BuscarParceiros(ParceiroModelo parceiroModelo)
         {
@@ -143,7 +143,9 @@ namespace Galnetec.dado.Classes
                     while (reader.Read())
                     {
                         var p = new ParceiroModelo();
+                        p.idparceiro = (int)reader["idparceiro"];
                         p.Parceiro = reader["Parceiro"].ToString();
+                        p.Contato = reader["Contato"].ToString();
 
                         lista.Add(p);
                     }

@@ -84,7 +84,8 @@ namespace Galnetec.negocio.Classes
                 foreach (var item in lista)
                 {
                     worksheet.Cell(linha, 1).Value = item.Id;
-                    worksheet.Cell(linha, 2).Value = item.Cpf;
+                    // SetValue keeps the CPF as text, with its leading zeros.
+                    worksheet.Cell(linha, 2).SetValue(item.Cpf);
                     worksheet.Cell(linha, 3).Value = item.Programa;
                     worksheet.Cell(linha, 4).Value = item.DataEntrega;
                     worksheet.Cell(linha, 5).Value = item.ResponsavelEntrega;

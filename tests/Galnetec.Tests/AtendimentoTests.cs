@@ -1,7 +1,12 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
+using Galnetec.Visao.Forms;
+using MySql.Data.MySqlClient;
 using Xunit;
+using static Galnetec.Tests.Banco;
 
 namespace Galnetec.Tests
 {
@@ -60,6 +65,51 @@ namespace Galnetec.Tests
             visitas.ExcluirVisitaBll(visita);
             Assert.Equal(0, visitas.PesquisarQuantidadeVisitaBll("1902-02-01", "1902-02-28"));
             new AtendimentoASNegocio().ExcluirAtendimentoBll(atendimento);
+        }
+
+        [Fact]
+        public void PartnersAreListedWithTheirOwnDataAndAFailedSearchAltersNone()
+        {
+            string nome = "PARCEIRO " + DateTime.Now.Ticks;
+            var mensagens = ResponderMensagens();
+            try
+            {
+                using (var form = new FrmAtendimentoAssistente())
+                {
+                    form.Show();
+                    foreach (var (parceiro, contato) in new[] { (nome + " A", "CONTATO A"), (nome + " B", "CONTATO B") })
+                    {
+                        Campo<TextBox>(form, "txbParceiro").Text = parceiro;
+                        Campo<TextBox>(form, "txbContato").Text = contato;
+                        Executar(form, "btnSalvarParceiro_Click");
+                    }
+                    var listados = ((System.Collections.Generic.List<ParceiroModelo>)Campo<DataGridView>(form, "dgvParceiros").DataSource).Where(p => p.Parceiro.StartsWith(nome)).OrderBy(p => p.Parceiro).ToList();
+                    Assert.Equal(new[] { "CONTATO A", "CONTATO B" }, listados.Select(p => p.Contato));
+                    Assert.DoesNotContain(listados, p => p.idparceiro == 0);
+
+                    Campo<TextBox>(form, "txbParceiro").Text = nome + " A";
+                    Executar(form, "btnPesquisarParceiro_Click");
+                    Assert.Equal(listados[0].idparceiro.ToString(), Campo<TextBox>(form, "txbIdParceiro").Text);
+                    Campo<TextBox>(form, "txbParceiro").Text = nome + " DESCONHECIDO";
+                    Executar(form, "btnPesquisarParceiro_Click");
+                    Assert.Equal("Parceiro não encontrado!", mensagens.Last());
+                    Executar(form, "btnAlterarParceiro_Click");
+                    var lido = new ParceiroModelo { Parceiro = nome + " A" };
+                    new ParceiroNegocio().BuscarParceiroBll(lido);
+                    Assert.Equal(listados[0].idparceiro, lido.idparceiro);
+                    form.Hide();
+                }
+            }
+            finally
+            {
+                using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
+                {
+                    conn.Open();
+                    var comm = new MySqlCommand("DELETE FROM TBPARCEIROS WHERE PARCEIRO LIKE @nome", conn);
+                    comm.Parameters.AddWithValue("@nome", nome + "%");
+                    comm.ExecuteNonQuery();
+                }
+            }
         }
 
         [Fact]

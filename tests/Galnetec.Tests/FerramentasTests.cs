@@ -108,7 +108,13 @@ namespace Galnetec.Tests
         public void BenefitDeliveryIsFoundShownAsReceivedAndExported()
         {
             var familia = FamiliaTests.NovaFamilia();
-            var filho = FamiliaTests.NovoMembro(familia.Id, "FILHO " + familia.Id, "FILHO");
+            string cpf;
+            do
+            {
+                cpf = Documentos.Cpf();
+            }
+            while (cpf[0] != '0');
+            var filho = FamiliaTests.NovoMembro(familia.Id, "FILHO " + familia.Id, "FILHO", cpf);
             var negocio = new BeneficiosEventuaisNegocio();
             try
             {
@@ -125,6 +131,7 @@ namespace Galnetec.Tests
                 using (var livro = new XLWorkbook(planilha))
                 {
                     Assert.Contains(livro.Worksheet(1).CellsUsed(), c => c.GetString() == "ENTREGADOR " + familia.Id);
+                    Assert.Contains(livro.Worksheet(1).CellsUsed(), c => c.GetString() == cpf);
                 }
                 negocio.ExcluirBll(entrega.Id);
                 Assert.Empty(negocio.BuscarBeneficiosEventuaisBll(filho.CpfMembros));
