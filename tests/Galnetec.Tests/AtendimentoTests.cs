@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
 using Galnetec.Visao.Forms;
-using MySql.Data.MySqlClient;
 using Xunit;
 using static Galnetec.Tests.Banco;
 
@@ -102,13 +101,7 @@ namespace Galnetec.Tests
             }
             finally
             {
-                using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
-                {
-                    conn.Open();
-                    var comm = new MySqlCommand("DELETE FROM TBPARCEIROS WHERE PARCEIRO LIKE @nome", conn);
-                    comm.Parameters.AddWithValue("@nome", nome + "%");
-                    comm.ExecuteNonQuery();
-                }
+                Sql("DELETE FROM TBPARCEIROS WHERE PARCEIRO LIKE @nome", ("@nome", nome + "%"));
             }
         }
 

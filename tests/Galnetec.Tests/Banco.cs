@@ -95,6 +95,23 @@ namespace Galnetec.Tests
             metodoInfo.Invoke(form, metodoInfo.GetParameters().Length == 0 ? new object[0] : new object[] { form, argumentos ?? System.EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Runs a statement of the tests' own on the database, with its values as parameters.
+        /// </summary>
+        public static void Sql(string comando, params (string, object)[] parametros)
+        {
+            using (var conn = new MySql.Data.MySqlClient.MySqlConnection(Conexao.StringDeConexaoAtual))
+            {
+                conn.Open();
+                var comm = new MySql.Data.MySqlClient.MySqlCommand(comando, conn);
+                foreach (var (nome, valor) in parametros)
+                {
+                    comm.Parameters.AddWithValue(nome, valor);
+                }
+                comm.ExecuteNonQuery();
+            }
+        }
+
         public static T Campo<T>(object form, string nome)
         {
             return (T)form.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);

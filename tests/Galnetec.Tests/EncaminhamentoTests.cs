@@ -91,13 +91,7 @@ namespace Galnetec.Tests
             }
             finally
             {
-                using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
-                {
-                    conn.Open();
-                    var comm = new MySqlCommand("DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", conn);
-                    comm.Parameters.AddWithValue("@cpf", familia.Cpf);
-                    comm.ExecuteNonQuery();
-                }
+                Sql("DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", ("@cpf", familia.Cpf));
                 FamiliaTests.ExcluirFamilia(familia);
             }
         }
@@ -169,14 +163,7 @@ namespace Galnetec.Tests
             }
             finally
             {
-                using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
-                {
-                    conn.Open();
-                    var comm = new MySqlCommand("DELETE FROM TBHISTORICORESPOSTA WHERE IDENCAMINHAMENTO = @id; DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", conn);
-                    comm.Parameters.AddWithValue("@id", codigo);
-                    comm.Parameters.AddWithValue("@cpf", familia.Cpf);
-                    comm.ExecuteNonQuery();
-                }
+                Sql("DELETE FROM TBHISTORICORESPOSTA WHERE IDENCAMINHAMENTO = @id; DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", ("@id", codigo), ("@cpf", familia.Cpf));
                 new EquipamentoNegocio().ExcluirEquipamentoBll(new EquipamentoModelo { idequipamento = destino });
                 FamiliaTests.ExcluirFamilia(familia);
             }

@@ -19,20 +19,6 @@ namespace Galnetec.Tests
     {
         public FerramentasTests() => Conectar();
 
-        private static void Sql(string comando, params (string, object)[] parametros)
-        {
-            using (var conn = new MySqlConnection(Conexao.StringDeConexaoAtual))
-            {
-                conn.Open();
-                var comm = new MySqlCommand(comando, conn);
-                foreach (var (nome, valor) in parametros)
-                {
-                    comm.Parameters.AddWithValue(nome, valor);
-                }
-                comm.ExecuteNonQuery();
-            }
-        }
-
         private static Dictionary<string, List<string>> Conteudo(params string[] tabelas)
         {
             var conteudo = new Dictionary<string, List<string>>();
