@@ -640,8 +640,8 @@ namespace Galnetec.Visao.Forms
                 txbQual_Idade.Clear();
                 txbSimQuantas.Clear();
                 txbSimOnde.Clear();
-                // Both branches of this handler hide txbSimOnde and txbNaoJustifique, and nothing
-                // here makes them visible again.
+                // This branch hides txbSimOnde and txbNaoJustifique; the "Sim" branch makes them
+                // visible again.
                 txbSimOnde.Visible = false;
                 txbNaoJustifique.Visible = false;
                 txbNaoJustifique.Clear();
@@ -663,8 +663,8 @@ namespace Galnetec.Visao.Forms
                 txbQual_Idade.Enabled = true;
                 txbNaoJustifique.BackColor = Color.White;
                 txbSimOnde.BackColor = Color.White;
-                txbSimOnde.Visible = false;
-                txbNaoJustifique.Visible = false;
+                txbSimOnde.Visible = true;
+                txbNaoJustifique.Visible = true;
 
             }
         }
