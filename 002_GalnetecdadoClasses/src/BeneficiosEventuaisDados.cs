@@ -145,7 +145,7 @@ namespace Galnetec.dado.Classes
                     ELSE 'Não'
                 END AS BENEFICIARIO
             FROM TBMEMBROS_FAMILIA m
-            LEFT JOIN TBBENEFICIOS_EVENTUAIS b 
+            LEFT JOIN (SELECT DISTINCT CPF FROM TBBENEFICIOS_EVENTUAIS) b 
                 ON b.CPF = m.CPFMEMBROS
             WHERE m.ID_FAMILIA = (
                 SELECT ID_FAMILIA

@@ -108,6 +108,7 @@ namespace Galnetec.Tests
                 var entrega = negocio.BuscarBeneficiosEventuaisBll(filho.CpfMembros).Single();
                 Assert.Equal("ENTREGADOR " + familia.Id, entrega.ResponsavelEntrega);
 
+                negocio.InserirBll(new BeneficiosEventuaisModelo { Cpf = filho.CpfMembros, Programa = "CESTA BASICA", DataEntrega = new DateTime(2026, 7, 1), ResponsavelEntrega = "ENTREGADOR " + familia.Id });
                 var membros = negocio.ListarMembrosBll(familia.Cpf);
                 Assert.Equal("Sim", membros.Single(m => m.CpfMembros == filho.CpfMembros).Beneficiario);
                 Assert.Equal("Não", membros.Single(m => m.CpfMembros == familia.Cpf).Beneficiario);
@@ -119,7 +120,7 @@ namespace Galnetec.Tests
                     Assert.Contains(livro.Worksheet(1).CellsUsed(), c => c.GetString() == "ENTREGADOR " + familia.Id);
                     Assert.Contains(livro.Worksheet(1).CellsUsed(), c => c.GetString() == cpf);
                 }
-                negocio.ExcluirBll(entrega.Id);
+                negocio.BuscarBeneficiosEventuaisBll(filho.CpfMembros).ForEach(e => negocio.ExcluirBll(e.Id));
                 Assert.Empty(negocio.BuscarBeneficiosEventuaisBll(filho.CpfMembros));
             }
             finally
