@@ -226,9 +226,9 @@ namespace Galnetec.dado.Classes
     
 
      /// <summary>
-     /// Sums the litres and the odometer readings of every entry for the plate in the period. The
-     /// kilometre figure is the sum of readings, not the distance driven: readings 1000 and 1200
-     /// give 2200.
+     /// Sums the litres of every entry for the plate in the period. The kilometre figure is the
+     /// distance driven, the highest odometer reading minus the lowest: readings 1000 and 1200
+     /// give 200.
      /// </summary>
      public (int TotalLitros, int TotalQuilometragem) ObterConsumoDal(string placa, DateTime dataInicial, DateTime dataFinal)
         {
@@ -237,7 +237,7 @@ namespace Galnetec.dado.Classes
                 string cmdtxt = @"
                 SELECT 
                     COALESCE(SUM(LITROS), 0) AS TotalLitros,
-                    COALESCE(SUM(QUILOMETRAGEM), 0) AS TotalQuilometragem
+                    COALESCE(MAX(QUILOMETRAGEM) - MIN(QUILOMETRAGEM), 0) AS TotalQuilometragem
                 FROM TBCONTROLE_ABASTECIMENTO_FROTA
                 WHERE PLACAVEICULO = @Placa
                 AND DATA BETWEEN @DataInicial AND @DataFinal";

@@ -73,7 +73,7 @@ namespace Galnetec.Tests
             Assert.Equal(2, registros.Count);
 
             var consumo = negocio.ObterConsumoBll(placa, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30));
-            Assert.Equal(1200, consumo.totalKm);
+            Assert.Equal(200, consumo.totalKm);
             Assert.Equal(70, consumo.totalLitros);
 
             foreach (var registro in registros)
