@@ -88,7 +88,7 @@ namespace Galnetec.Modelo.Classes
 
         /// <summary>
         /// Accepts digits with optional dots and dashes, e.g. "123.456.789-09"; any other character
-        /// that survives the length check makes int.Parse throw. A null argument throws before any
+        /// that survives the length check makes the method return false. A null argument throws before any
         /// check.
         /// </summary>
         public static bool ValidaCPF(string vrCPF)
@@ -112,8 +112,12 @@ namespace Galnetec.Modelo.Classes
             int[] numeros = new int[11];
 
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9')
+                    return false;
                 numeros[i] = int.Parse(
                   valor[i].ToString());
+            }
 
             int soma = 0;
             // First check digit: weights 10 down to 2 over the first nine digits; a remainder of 0
@@ -175,6 +179,10 @@ namespace Galnetec.Modelo.Classes
 
             //retira pontos e traços
             nis = nis.Replace("-", "").Replace(".", "").PadLeft(11, '0');
+            if (nis.Length != 11)
+            {
+                return false;
+            }
 
             var total = 0;
             // Weights 3,2,9,8,7,6,5,4,3,2 over the first ten digits; a remainder below 2 gives
@@ -182,6 +190,10 @@ namespace Galnetec.Modelo.Classes
             // a final digit of 7.
             for (var i = 0; i < 10; i++)
             {
+                if (nis[i] < '0' || nis[i] > '9')
+                {
+                    return false;
+                }
                 total += (int.Parse(nis[i].ToString()) * multiplicador[i]);
             }
 
@@ -196,7 +208,7 @@ namespace Galnetec.Modelo.Classes
             }
 
             // EndsWith compares text, so a computed digit of 10 can only match if the string ends
-            // in "10"; input longer than eleven characters is not rejected here.
+            // in "10"; input longer than eleven characters has already been rejected above.
             return nis.EndsWith(resto.ToString());
         }
 
@@ -285,8 +297,12 @@ namespace Galnetec.Modelo.Classes
             int[] numeros = new int[11];
 
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9')
+                    return false;
                 numeros[i] = int.Parse(
                   valor[i].ToString());
+            }
 
             int soma = 0;
             for (int i = 0; i < 9; i++)
@@ -341,10 +357,18 @@ namespace Galnetec.Modelo.Classes
 
             //retira pontos e traços
             nis = nis.Replace("-", "").Replace(".", "").PadLeft(11, '0');
+            if (nis.Length != 11)
+            {
+                return false;
+            }
 
             var total = 0;
             for (var i = 0; i < 10; i++)
             {
+                if (nis[i] < '0' || nis[i] > '9')
+                {
+                    return false;
+                }
                 total += (int.Parse(nis[i].ToString()) * multiplicador[i]);
             }
 
