@@ -215,8 +215,8 @@ namespace Galnetec.Visao.Forms
                 txbQual_Idade.Enabled = true;
                 txbNaoJustifique.BackColor = Color.White;
                 txbSimOnde.BackColor = Color.White;
-                txbSimOnde.Visible = false;
-                txbNaoJustifique.Visible = false;
+                txbSimOnde.Visible = true;
+                txbNaoJustifique.Visible = true;
             }
         }
 

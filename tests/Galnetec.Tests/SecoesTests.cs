@@ -119,6 +119,11 @@ namespace Galnetec.Tests
                 Campo<TabControl>(nova, "tabCadFamilia").SelectedTab = Campo<TabPage>(nova, "tabPageSaude");
                 Campo<RadioButton>(nova, "rbSimProblemaSaude").Checked = true;
                 Assert.True(Campo<ComboBox>(nova, "cbSelecionePessoaSaude").Visible);
+                var preNatal = new[] { Campo<TextBox>(nova, "txbSimOnde"), Campo<TextBox>(nova, "txbNaoJustifique") };
+                Campo<RadioButton>(nova, "rbSimGravida").Checked = true;
+                Assert.True(preNatal.All(caixa => caixa.Visible));
+                nova.Desabilitar(null, System.EventArgs.Empty);
+                Assert.True(preNatal.All(caixa => caixa.Visible));
             }
 
             var familia = FamiliaTests.NovaFamilia();
