@@ -83,7 +83,11 @@ namespace Galnetec.Modelo.Classes
             int[] numeros = new int[11];
 
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9')
+                    return false;
                 numeros[i] = int.Parse(valor[i].ToString());
+            }
 
             int soma = 0;
             for (int i = 0; i < 9; i++)
@@ -119,7 +123,7 @@ namespace Galnetec.Modelo.Classes
 
         /// <summary>
         /// Weights 3, 2, 9, 8, 7, 6, 5, 4, 3, 2 are applied to the first 10 characters after
-        /// padding to 11. Non-digit characters make int.Parse throw.
+        /// padding to 11. Longer input and non-digit characters are rejected.
         /// </summary>
         public static bool ValidaNis(string nis)
         {
@@ -135,11 +139,17 @@ namespace Galnetec.Modelo.Classes
             // Retira eventuais brancos e preenche com 0
             nis = nis.Trim();
             nis = nis.Replace("-", "").Replace(".", "").PadLeft(11, '0');
+            if (nis.Length != 11)
+                return false;
 
             // Calcula o dígito verificador
             soma = 0;
             for (int i = 0; i < 10; i++)
+            {
+                if (nis[i] < '0' || nis[i] > '9')
+                    return false;
                 soma += int.Parse(nis[i].ToString()) * multiplicador[i];
+            }
 
             resto = soma % 11;
             if (resto < 2)
