@@ -76,7 +76,11 @@ namespace Galnetec.Modelo.Classes
             int[] numeros = new int[11];
 
             for (int i = 0; i < 11; i++)
+            {
+                if (valor[i] < '0' || valor[i] > '9')
+                    return false;
                 numeros[i] = int.Parse(valor[i].ToString());
+            }
 
             int soma = 0;
             for (int i = 0; i < 9; i++)

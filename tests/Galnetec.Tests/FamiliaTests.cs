@@ -78,6 +78,20 @@ namespace Galnetec.Tests
         }
 
         [Fact]
+        public void CpfOrNisWithALetterOrAnExtraDigitIsRefusedWithItsMessage()
+        {
+            var mensagens = Banco.ResponderMensagens();
+            string cpf = Documentos.Cpf().Remove(5, 1).Insert(5, "A"), nis = Documentos.Nis();
+            var familia = new ReferenciamentoModelo { Cpf = cpf, Nis = nis.Remove(5, 1).Insert(5, "A") };
+            familia.Nis = nis.Insert(10, "0");
+            var membro = new MembrosFamiliaModelo { CpfMembros = cpf, NisMembros = nis.Remove(5, 1).Insert(5, "A") };
+            membro.NisMembros = nis.Insert(10, "0");
+            var encaminhamento = new EncaminhamentoModelo { Cpf = cpf };
+            Assert.Null(familia.Cpf ?? familia.Nis ?? membro.CpfMembros ?? membro.NisMembros ?? encaminhamento.Cpf);
+            Assert.Equal(new[] { "CPF INVÁLIDO!", "NIS INVÁLIDO OU VAZIO!", "NIS INVÁLIDO OU VAZIO!", "CPF inválido", "NIS INVÁLIDO OU VAZIO!", "NIS INVÁLIDO OU VAZIO!", "CPF inválido" }, mensagens);
+        }
+
+        [Fact]
         public void MemberIsSavedAlteredAndDeleted()
         {
             var familia = NovaFamilia();
