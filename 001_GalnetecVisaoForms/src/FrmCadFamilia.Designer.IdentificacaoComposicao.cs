@@ -27,7 +27,7 @@ namespace Galnetec.Visao.Forms
             // 
             tabCadFamilia.Controls.Add(tabPageLazer);
             tabCadFamilia.Controls.Add(tabPageSaude);
-            tabCadFamilia.Controls.Add(c);
+            tabCadFamilia.Controls.Add(tabPageIdosos);
             tabCadFamilia.Controls.Add(tabPageDeficientes);
             tabCadFamilia.Controls.Add(tabPageCriancasAdolescentes);
             tabCadFamilia.Controls.Add(tabPageAlimentacao);

@@ -745,8 +745,8 @@ namespace Galnetec.Visao.Forms
             ((System.ComponentModel.ISupportInitialize)(this.pcbAlterar7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pcbSalvar7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox24)).EndInit();
-            this.c.ResumeLayout(false);
-            this.c.PerformLayout();
+            this.tabPageIdosos.ResumeLayout(false);
+            this.tabPageIdosos.PerformLayout();
             this.groupBox39.ResumeLayout(false);
             this.groupBox38.ResumeLayout(false);
             this.groupBox38.PerformLayout();

@@ -1157,28 +1157,28 @@ namespace Galnetec.Visao.Forms
             // 
             // c
             // 
-            this.c.BackColor = System.Drawing.Color.PeachPuff;
-            this.c.Controls.Add(this.groupBox39);
-            this.c.Controls.Add(this.groupBox38);
-            this.c.Controls.Add(this.groupBox37);
-            this.c.Controls.Add(this.groupBox40);
-            this.c.Controls.Add(this.groupBox36);
-            this.c.Controls.Add(this.groupBox35);
-            this.c.Controls.Add(this.lblAlterar8);
-            this.c.Controls.Add(this.lblExcluir8);
-            this.c.Controls.Add(this.lblSalvar8);
-            this.c.Controls.Add(this.lblNovo8);
-            this.c.Controls.Add(this.pcbAnterior8);
-            this.c.Controls.Add(this.pcbProximo8);
-            this.c.Controls.Add(this.pcbExcluir8);
-            this.c.Controls.Add(this.pcbAlterar8);
-            this.c.Controls.Add(this.pcbSalvar8);
-            this.c.Controls.Add(this.pictureBox30);
-            this.c.Location = new System.Drawing.Point(4, 22);
-            this.c.Name = "c";
-            this.c.Size = new System.Drawing.Size(1668, 880);
-            this.c.TabIndex = 7;
-            this.c.Text = "8. Idosos";
+            this.tabPageIdosos.BackColor = System.Drawing.Color.PeachPuff;
+            this.tabPageIdosos.Controls.Add(this.groupBox39);
+            this.tabPageIdosos.Controls.Add(this.groupBox38);
+            this.tabPageIdosos.Controls.Add(this.groupBox37);
+            this.tabPageIdosos.Controls.Add(this.groupBox40);
+            this.tabPageIdosos.Controls.Add(this.groupBox36);
+            this.tabPageIdosos.Controls.Add(this.groupBox35);
+            this.tabPageIdosos.Controls.Add(this.lblAlterar8);
+            this.tabPageIdosos.Controls.Add(this.lblExcluir8);
+            this.tabPageIdosos.Controls.Add(this.lblSalvar8);
+            this.tabPageIdosos.Controls.Add(this.lblNovo8);
+            this.tabPageIdosos.Controls.Add(this.pcbAnterior8);
+            this.tabPageIdosos.Controls.Add(this.pcbProximo8);
+            this.tabPageIdosos.Controls.Add(this.pcbExcluir8);
+            this.tabPageIdosos.Controls.Add(this.pcbAlterar8);
+            this.tabPageIdosos.Controls.Add(this.pcbSalvar8);
+            this.tabPageIdosos.Controls.Add(this.pictureBox30);
+            this.tabPageIdosos.Location = new System.Drawing.Point(4, 22);
+            this.tabPageIdosos.Name = "tabPageIdosos";
+            this.tabPageIdosos.Size = new System.Drawing.Size(1668, 880);
+            this.tabPageIdosos.TabIndex = 7;
+            this.tabPageIdosos.Text = "8. Idosos";
             // 
             // groupBox39
             // 

@@ -507,7 +507,7 @@ namespace Galnetec.Visao.Forms
             pcbAlterar7 = new System.Windows.Forms.PictureBox();
             pcbSalvar7 = new System.Windows.Forms.PictureBox();
             pictureBox24 = new System.Windows.Forms.PictureBox();
-            c = new System.Windows.Forms.TabPage();
+            tabPageIdosos = new System.Windows.Forms.TabPage();
             groupBox39 = new System.Windows.Forms.GroupBox();
             rtbSugestao = new System.Windows.Forms.RichTextBox();
             groupBox38 = new System.Windows.Forms.GroupBox();
@@ -909,7 +909,7 @@ namespace Galnetec.Visao.Forms
             ((System.ComponentModel.ISupportInitialize)pcbAlterar7).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pcbSalvar7).BeginInit();
             ((System.ComponentModel.ISupportInitialize)pictureBox24).BeginInit();
-            c.SuspendLayout();
+            tabPageIdosos.SuspendLayout();
             groupBox39.SuspendLayout();
             groupBox38.SuspendLayout();
             panel56.SuspendLayout();

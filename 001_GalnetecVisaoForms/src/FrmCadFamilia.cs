@@ -22,7 +22,7 @@ namespace Galnetec.Visao.Forms
         private TabPage tabPageCidadania;
         private TabPage tabPageLazer;
         private TabPage tabPageSaude;
-        private TabPage c;
+        private TabPage tabPageIdosos;
         private TabPage tabPageDeficientes;
         private TabPage tabPageCriancasAdolescentes;
         private TabPage tabPageAlimentacao;
