@@ -65,8 +65,8 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Updates the member found by cpfmembros alone, so every row sharing that CPF is updated,
-        /// even across families. ID_FAMILIA is not changed.
+        /// Updates the member found by family ID and cpfmembros, so the same CPF stays intact in
+        /// other families. ID_FAMILIA is not changed.
         /// </summary>
         public string AlterarMembros(MembrosFamiliaModelo membrosModelo)
         {
@@ -79,7 +79,7 @@ namespace Galnetec.dado.Classes
                     string alterar = "UPDATE TBMEMBROS_FAMILIA SET nomemembros = @nomemembros, generomembros = @generomembros, datanascimentomembros = @datanascimentomembros," +
                         " parentescomembros = @parentescomembros, estadocivilmembros = @estadicivilmembros, escolaridademembros = @escolaridademembros, profissaomembros = @profissaomembros," +
                         " rendamembros = @rendamembros, rgmembros = @rgmembros, nismembros = @nismembros, profissional = @profissional, equipamento = @equipamento" +
-                        " WHERE cpfmembros = @cpfmembros";
+                        " WHERE id_familia = @idfamilia AND cpfmembros = @cpfmembros";
                     using (comm = new MySqlCommand(alterar, conn))
                     {
                         comm.Parameters.AddWithValue("@nomemembros", membrosModelo.NomeMembros);
@@ -93,7 +93,6 @@ namespace Galnetec.dado.Classes
                         comm.Parameters.AddWithValue("@rgmembros", membrosModelo.RgMembros);
                         comm.Parameters.AddWithValue("@cpfmembros", membrosModelo.CpfMembros);
                         comm.Parameters.AddWithValue("@nismembros", membrosModelo.NisMembros);
-                        // The SQL text contains no @idfamilia placeholder.
                         comm.Parameters.AddWithValue("@idfamilia", membrosModelo.IdFamiliaMembrosFK);
                         comm.Parameters.AddWithValue("@profissional", membrosModelo.Profissional);
                         comm.Parameters.AddWithValue("@equipamento", membrosModelo.Equipamento);

@@ -96,9 +96,13 @@ namespace Galnetec.Tests
         {
             var familia = NovaFamilia();
             var filha = NovoMembro(familia.Id, "FILHA " + familia.Id, "FILHA");
+            var outra = NovaFamilia();
+            NovoMembro(outra.Id, filha.NomeMembros, "FILHA", filha.CpfMembros);
             filha.EscolaridadeMembros = "MEDIO";
             new MembrosFamiliaNegocio().AlterarMembrosBll(filha);
             Assert.Equal("MEDIO", Membros(familia.Id).Single(m => m.Nome == filha.NomeMembros).Escolaridade);
+            Assert.Equal("FUNDAMENTAL", Membros(outra.Id).Single(m => m.Nome == filha.NomeMembros).Escolaridade);
+            ExcluirFamilia(outra);
 
             new MembrosFamiliaNegocio().ExcluirMembrosBll(filha);
             Assert.DoesNotContain(Membros(familia.Id), m => m.Nome == filha.NomeMembros);
