@@ -177,6 +177,7 @@ namespace Galnetec.Visao.Forms
         {
             EncaminhamentoModelo encaminhamentoModelo = new EncaminhamentoModelo();
             EncaminhamentoNegocio encaminhamentoNegocio = new EncaminhamentoNegocio();
+            encaminhamentoModelo.id = MskCodigo.Text;
             encaminhamentoModelo.data = MskDataEncaminhamento.Text;
             encaminhamentoModelo.origem = TssCódigoEquipamento.Text;
             // SelectedValue is null when no destination is selected, and ToString then throws.
@@ -315,8 +316,8 @@ namespace Galnetec.Visao.Forms
 
         /// <summary>
         /// Marks the referral as Finalizado, keeping its synthesis. The business layer finds the
-        /// record by CPF. The button's DialogResult is Cancel, so clicking it closes this form if the
-        /// form was opened with ShowDialog.
+        /// record by its code. The button's DialogResult is Cancel, so clicking it closes this form if
+        /// the form was opened with ShowDialog.
         /// </summary>
         private void BtnFinalizar_Click(object sender, EventArgs e)
         {
@@ -325,6 +326,7 @@ namespace Galnetec.Visao.Forms
             try
             {
                 encaminhamentoModelo.situacao = "Finalizado";
+                encaminhamentoModelo.id = MskCodigo.Text;
                 string mskcpf = MskCpf.Text;
                 mskcpf = mskcpf.Replace(".", "");
                 mskcpf = mskcpf.Replace("-", "");
@@ -354,6 +356,7 @@ namespace Galnetec.Visao.Forms
             try
             {
                 encaminhamentoModelo.situacao = "Reenviado";                
+                encaminhamentoModelo.id = MskCodigo.Text;
                 string mskcpf = MskCpf.Text;
                 mskcpf = mskcpf.Replace(".", "");
                 mskcpf = mskcpf.Replace("-", "");
@@ -390,6 +393,7 @@ namespace Galnetec.Visao.Forms
                 // GvContra_CellMouseDoubleClick fills.
                 encaminhamentomodelo.resposta = RtbContraResposta.Text;
                 encaminhamentomodelo.situacao = "Respondido";
+                encaminhamentomodelo.id = TxbContraCodigo.Text;
                 string mskcpf = MskContraCpf.Text;
                 mskcpf = mskcpf.Replace(".", "");
                 mskcpf = mskcpf.Replace("-", "");

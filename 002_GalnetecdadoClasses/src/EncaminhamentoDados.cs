@@ -63,8 +63,7 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Changes only status, summary and professional. The target rows are chosen by CPF, not by
-        /// id.
+        /// Changes only status, summary and professional of the referral with the given id.
         /// </summary>
         public string AlterarEncaminhamento(EncaminhamentoModelo encaminhamentoModelo)
         {
@@ -74,14 +73,12 @@ namespace Galnetec.dado.Classes
                 {
                     conn.Open();
 
-                    // LIKE without % or _ in the value behaves as equality. The update touches
-                    // every referral row with that CPF, not a single referral.
-                    using (comm = new MySqlCommand("UPDATE TBENCAMINHAMENTO SET SITUACAO = @SITUACAO, SINTESE = @SINTESE, PROFISSIONAL = @PROFISSIONAL WHERE CPF LIKE @CPF", conn))
+                    using (comm = new MySqlCommand("UPDATE TBENCAMINHAMENTO SET SITUACAO = @SITUACAO, SINTESE = @SINTESE, PROFISSIONAL = @PROFISSIONAL WHERE IDTBENCAMINHAMENTO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@SITUACAO", encaminhamentoModelo.situacao);
                         comm.Parameters.AddWithValue("@SINTESE", encaminhamentoModelo.sintese);
                         comm.Parameters.AddWithValue("@PROFISSIONAL", encaminhamentoModelo.profissional);
-                        comm.Parameters.AddWithValue("@CPF", encaminhamentoModelo.Cpf);
+                        comm.Parameters.AddWithValue("@ID", encaminhamentoModelo.id);
                         comm.ExecuteNonQuery();
                     }
                 }
@@ -100,7 +97,7 @@ namespace Galnetec.dado.Classes
         }
 
         /// <summary>
-        /// Stores the receiving unit's answer on every referral matching the CPF.
+        /// Stores the receiving unit's answer on the referral with the given id.
         /// </summary>
         public string Resposta(EncaminhamentoModelo encaminhamentoModelo)
         {
@@ -116,13 +113,13 @@ namespace Galnetec.dado.Classes
                                                     "RESPOSTA =  @RESPOSTA, " +
                                                     "DATARESPOSTA = @DATARESPOSTA, " +
                                                     "PROFISSIONALRESPOSTA = @PROFISSIONALRESPOSTA " +
-                                                    "WHERE CPF LIKE @CPF", conn))
+                                                    "WHERE IDTBENCAMINHAMENTO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@SITUACAO", encaminhamentoModelo.situacao);
                         comm.Parameters.AddWithValue("@RESPOSTA", encaminhamentoModelo.resposta);
                         comm.Parameters.AddWithValue("@DATARESPOSTA", encaminhamentoModelo.Dataresposta);
                         comm.Parameters.AddWithValue("@PROFISSIONALRESPOSTA", encaminhamentoModelo.profissionalResposta);
-                        comm.Parameters.AddWithValue("@CPF", encaminhamentoModelo.Cpf);
+                        comm.Parameters.AddWithValue("@ID", encaminhamentoModelo.id);
                         comm.ExecuteNonQuery();
                     }
                 }

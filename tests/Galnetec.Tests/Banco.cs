@@ -96,9 +96,10 @@ namespace Galnetec.Tests
         }
 
         /// <summary>
-        /// Runs a statement of the tests' own on the database, with its values as parameters.
+        /// Runs a statement of the tests' own on the database, with its values as parameters, and
+        /// returns the first value it reads, if any.
         /// </summary>
-        public static void Sql(string comando, params (string, object)[] parametros)
+        public static object Sql(string comando, params (string, object)[] parametros)
         {
             using (var conn = new MySql.Data.MySqlClient.MySqlConnection(Conexao.StringDeConexaoAtual))
             {
@@ -108,7 +109,7 @@ namespace Galnetec.Tests
                 {
                     comm.Parameters.AddWithValue(nome, valor);
                 }
-                comm.ExecuteNonQuery();
+                return comm.ExecuteScalar();
             }
         }
 

@@ -64,10 +64,11 @@ namespace Galnetec.Tests
         }
 
         [Fact]
-        public void ReferralWithoutDestinationIsNotStoredAndFinalizingKeepsTheSynthesis()
+        public void ReferralWithoutDestinationIsNotStoredAndFinalizingKeepsTheSynthesisOfThatReferralAlone()
         {
             var familia = FamiliaTests.NovaFamilia();
             var mensagens = ResponderMensagens();
+            string codigo = null, outro = "0" + familia.Id;
             try
             {
                 using (var form = Abrir("100001"))
@@ -86,12 +87,20 @@ namespace Galnetec.Tests
                     Executar(form, "BtnFinalizar_Click");
                     Assert.Equal("Finalizado", Lido(familia.Cpf).situacao);
                     Assert.Equal("SINTESE", Lido(familia.Cpf).sintese);
+
+                    Sql("INSERT INTO TBENCAMINHAMENTO (IDTBENCAMINHAMENTO, SITUACAO, CPF, SINTESE) VALUES (@id, 'Pendente', @cpf, 'OUTRO')", ("@id", outro), ("@cpf", familia.Cpf));
+                    Executar(form, "TsBtnAlterar_Click");
+                    codigo = Campo<MaskedTextBox>(form, "MskCodigo").Text;
+                    Campo<MaskedTextBox>(form, "MskContraCpf").Text = familia.Cpf;
+                    Campo<TextBox>(form, "TxbContraCodigo").Text = codigo;
+                    Executar(form, "BtnResponder_Click");
+                    Assert.Equal("Pendente OUTRO", Sql("SELECT CONCAT_WS(' ', SITUACAO, SINTESE, RESPOSTA) FROM TBENCAMINHAMENTO WHERE IDTBENCAMINHAMENTO = @id", ("@id", outro)));
                     form.Hide();
                 }
             }
             finally
             {
-                Sql("DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", ("@cpf", familia.Cpf));
+                Sql("DELETE FROM TBHISTORICORESPOSTA WHERE IDENCAMINHAMENTO = @id; DELETE FROM TBENCAMINHAMENTO WHERE CPF = @cpf", ("@id", codigo), ("@cpf", familia.Cpf));
                 FamiliaTests.ExcluirFamilia(familia);
             }
         }
