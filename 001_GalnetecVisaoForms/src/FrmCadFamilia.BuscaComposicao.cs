@@ -122,13 +122,7 @@ namespace Galnetec.Visao.Forms
 
         private void PicBuscar_Click(object sender, EventArgs e)
         {
-            Pesquisas();
-
-            // After a search the head's CPF is locked and grayed, along with panel7 around it, so
-            // the loaded record keeps the CPF it was found by.
-            mskCPF.Enabled = false;
-            mskCPF.BackColor = Color.LightGray;
-            panel7.BackColor = Color.LightGray;
+            LblBuscar_Click(sender, e);
         }
 
         private async void LblBuscar_Click(object sender, EventArgs e)
@@ -151,6 +145,8 @@ namespace Galnetec.Visao.Forms
                 }
                 
 
+                // After a search the head's CPF is locked and grayed, along with panel7 around it,
+                // so the loaded record keeps the CPF it was found by.
                 mskCPF.Enabled = false;
                 mskCPF.BackColor = Color.LightGray;
                 panel7.BackColor = Color.LightGray;

@@ -57,7 +57,7 @@ namespace Galnetec.Tests
             new MembrosFamiliaNegocio().GridMembroFamiliaBll(new MembrosFamiliaModelo { IdFamiliaMembrosFK = idFamilia });
 
         [Fact]
-        public void FamilyIsFoundByCpfWithItsHeadAlteredAndDeletedAlone()
+        public void FamilyIsFoundByCpfOnlyInItsUnitWithItsHeadAlteredAndDeletedAlone()
         {
             var familia = NovaFamilia();
             var outra = NovaFamilia();
@@ -65,6 +65,16 @@ namespace Galnetec.Tests
             var achada = new ReferenciamentoNegocio().PesquisarReferenciamentoBll(new ReferenciamentoModelo { Cpf = familia.Cpf, Equipamento = "100001" });
             Assert.Equal(familia.Id, achada.Id);
             Assert.Contains(Membros(familia.Id), m => m.Nome == familia.Nome && m.Parentesco == "RESPONSÁVEL FAMILIAR");
+            var mensagens = Banco.ResponderMensagens();
+            using (var form = new FrmCadFamilia())
+            {
+                form.tssCodTerritorio.Text = "100002";
+                form.Show();
+                Banco.Campo<MaskedTextBox>(form, "mskCPF").Text = familia.Cpf;
+                Banco.Executar(form, "PicBuscar_Click");
+                Assert.StartsWith("CPF não localizado", mensagens.Single());
+                Assert.Equal("", Banco.Campo<TextBox>(form, "txbIdCad").Text);
+            }
 
             familia.Logradouro = "RUA NOVA";
             new ReferenciamentoNegocio().AlterarReferenciamentoBll(familia);
