@@ -127,19 +127,16 @@ namespace Galnetec.Visao.Forms
                 MessageBox.Show("Atendimento não encontrado!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (atendimento.CodAtendimentoFK == 0)
+            mskCPF.Text = atendimento.Cpf;
+            cbSituacao.Text = atendimento.Situacao;
+            txbAtividade.Text = atendimento.Atividade;
+            cbTipoAcao.Text = atendimento.TipoAcao;
+            if (DateTime.TryParse(atendimento.DataAtendimento, out DateTime data))
             {
-                mskCPF.Text = atendimento.Cpf;
-                cbSituacao.Text = atendimento.Situacao;
-                txbAtividade.Text = atendimento.Atividade;
-                cbTipoAcao.Text = atendimento.TipoAcao;
-                if (DateTime.TryParse(atendimento.DataAtendimento, out DateTime data))
-                {
-                    dtpDataAtendimento.Value = data;
-                }
-                txbDescricaoSituacao.Text = atendimento.DescricaoSituacao;
+                dtpDataAtendimento.Value = data;
             }
-            else
+            txbDescricaoSituacao.Text = atendimento.DescricaoSituacao;
+            if (atendimento.CodAtendimentoFK != 0)
             {
                 cbTipoVisita.Text = atendimento.TipoVisita;
                 txbAcaoDesenvolvida.Text = atendimento.AcaoDesenvolvida;

@@ -75,9 +75,9 @@ namespace Galnetec.dado.Classes
 
         /// <summary>
         /// Loads the attendance and one visit for a code into the given model. UNION stacks an
-        /// attendance row and a visit row, each padded with NULLs for the other's columns, and
-        /// LIMIT 1 applies to the whole union, so at most one of them is returned; which one is not
-        /// fixed without ORDER BY.
+        /// attendance row, padded with NULLs for the visit's columns, and a visit row that carries
+        /// its attendance's columns too. LIMIT 1 applies to the whole union, and ORDER BY puts the
+        /// visit row first, so the row returned holds both when the code has a visit.
         /// </summary>
         public void PesquisarAtendimentoDal(AtendimentoASModelo atendimentoASModelo)
         {
@@ -85,7 +85,7 @@ namespace Galnetec.dado.Classes
             {
                 conn.Open();
                 string query = @"SELECT TBATENDIMENTO.CODATENDIMENTO, TBATENDIMENTO.CPFNIS, TBATENDIMENTO.SITUACAO, TBATENDIMENTO.ATIVIDADE, TBATENDIMENTO.DESCRICAOSITUACAO, TBATENDIMENTO.TIPOACAO,  TBATENDIMENTO.DATAATENDIMENTO,  TBATENDIMENTO.USUARIO,  TBATENDIMENTO.EQUIPAMENTO,  NULL AS CODATENDIMENTOFK,  NULL AS TIPOVISITA, NULL AS ACAODESENVOLVIDA, NULL AS DESCRICAOACAO,  NULL AS DATAVISITA FROM TBATENDIMENTO
-WHERE CODATENDIMENTO = @CodAtendimento UNION SELECT  TBVISITAAS.CODATENDIMENTOFK AS CODATENDIMENTO, NULL AS CPFNIS, NULL AS SITUACAO, NULL AS ATIVIDADE, NULL AS DESCRICAOSITUACAO, NULL AS TIPOACAO, NULL AS DATAATENDIMENTO, NULL AS USUARIO, NULL AS EQUIPAMENTO, TBVISITAAS.CODATENDIMENTOFK, TBVISITAAS.TIPOVISITA, TBVISITAAS.ACAODESENVOLVIDA, TBVISITAAS.DESCRICAOACAO, TBVISITAAS.DATAVISITA FROM TBVISITAAS WHERE CODATENDIMENTOFK = @CodAtendimento LIMIT 1;";
+WHERE CODATENDIMENTO = @CodAtendimento UNION SELECT  TBVISITAAS.CODATENDIMENTOFK AS CODATENDIMENTO, TBATENDIMENTO.CPFNIS, TBATENDIMENTO.SITUACAO, TBATENDIMENTO.ATIVIDADE, TBATENDIMENTO.DESCRICAOSITUACAO, TBATENDIMENTO.TIPOACAO, TBATENDIMENTO.DATAATENDIMENTO, TBATENDIMENTO.USUARIO, TBATENDIMENTO.EQUIPAMENTO, TBVISITAAS.CODATENDIMENTOFK, TBVISITAAS.TIPOVISITA, TBVISITAAS.ACAODESENVOLVIDA, TBVISITAAS.DESCRICAOACAO, TBVISITAAS.DATAVISITA FROM TBVISITAAS LEFT JOIN TBATENDIMENTO ON TBATENDIMENTO.CODATENDIMENTO = TBVISITAAS.CODATENDIMENTOFK WHERE CODATENDIMENTOFK = @CodAtendimento ORDER BY CODATENDIMENTOFK DESC LIMIT 1;";
                 using (comm = new MySqlCommand(query, conn))
                 {
                     comm.Parameters.AddWithValue("@CodAtendimento", atendimentoASModelo.CodAtendimento);

@@ -44,7 +44,7 @@ namespace Galnetec.Tests
         }
 
         [Fact]
-        public void VisitOfAnAttendanceIsAlteredAndDeleted()
+        public void VisitOfAnAttendanceIsFoundWithItAlteredAndDeleted()
         {
             var atendimento = NovoAtendimento("1902-01-10");
             var visitas = new VisitaASNegocio();
@@ -55,6 +55,14 @@ namespace Galnetec.Tests
             };
             visitas.SalvarVisitaBll(visita);
             Assert.Equal(1, visitas.PesquisarQuantidadeVisitaBll("1902-01-01", "1902-01-31"));
+            using (var form = new FrmAtendimentoAssistente())
+            {
+                form.Show();
+                Campo<TextBox>(form, "txbCodAtendimento").Text = atendimento.CodAtendimento.ToString();
+                Executar(form, "btnPesquisar_Click");
+                Assert.Equal("PRIMEIRO", Campo<TextBox>(form, "txbDescricaoSituacao").Text);
+                Assert.Equal("ESCUTA", Campo<TextBox>(form, "txbAcaoDesenvolvida").Text);
+            }
 
             visita.DataVisita = "1902-02-11";
             visitas.AlterarVisitaBll(visita);
