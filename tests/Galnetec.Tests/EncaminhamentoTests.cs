@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Galnetec.Modelo.Classes;
 using Galnetec.negocio.Classes;
 using Galnetec.Visao.Forms;
-using MySql.Data.MySqlClient;
 using Xunit;
 using static Galnetec.Tests.Banco;
 
@@ -156,13 +155,7 @@ namespace Galnetec.Tests
                     Executar(recebido, "BtnResponder_Click");
                     Assert.Equal("RESPONDIDA", Lido(familia.Cpf).resposta);
                     Assert.Equal("Respondido", Lido(familia.Cpf).situacao);
-                    using (var conn = new MySqlConnection(Galnetec.dado.Classes.Conexao.StringDeConexaoAtual))
-                    {
-                        conn.Open();
-                        var comm = new MySqlCommand("SELECT HISTORICORESPOSTA FROM TBHISTORICORESPOSTA WHERE IDENCAMINHAMENTO = @id", conn);
-                        comm.Parameters.AddWithValue("@id", codigo);
-                        Assert.Equal("RESPONDIDA", comm.ExecuteScalar());
-                    }
+                    Assert.Equal("RESPONDIDA", Sql("SELECT HISTORICORESPOSTA FROM TBHISTORICORESPOSTA WHERE IDENCAMINHAMENTO = @id", ("@id", codigo)));
 
                     Campo<MaskedTextBox>(recebido, "MskCodigo").Text = codigo;
                     Executar(recebido, "TsBtnExcluir_Click");
