@@ -198,9 +198,12 @@ namespace Galnetec.dado.Classes
                 using (conn = new MySqlConnection(strconn))
                 {
                     conn.Open();
-                    using (comm = new MySqlCommand("DELETE FROM TBDENUNCIA WHERE ID = @ID", conn))
+                    // The reply is a column of the complaint row, so deleting it clears that column
+                    // and the answering professional, and keeps the complaint.
+                    using (comm = new MySqlCommand("UPDATE TBDENUNCIA SET RESPOSTA = NULL, PROFISSIONALRESPOSTA = NULL WHERE CODIGO = @ID", conn))
                     {
                         comm.Parameters.AddWithValue("@ID", denunciaModelo.Codigo);
+                        comm.ExecuteNonQuery();
                     }
                 }
 

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Galnetec.Modelo.Classes;
+using Galnetec.negocio;
 using Galnetec.Visao.Forms;
 using Xunit;
 using static Galnetec.Tests.Banco;
@@ -79,6 +81,9 @@ namespace Galnetec.Tests
                 busca = Buscar(denuncia);
                 Campo<RadioButton>(busca, "RbAResponder").Checked = true;
                 Assert.Equal("SITUACAO ALTERADA", Linhas(busca, codigo).Single()["SITUACAO"]);
+                Executar(denuncia, "SalvarResposta");
+                new DenunciaNegocio().ExcluirRespostaBll(new DenunciaModelo { Codigo = codigo });
+                Assert.Equal(DBNull.Value, Sql("SELECT RESPOSTA FROM TBDENUNCIA WHERE CODIGO = @codigo", ("@codigo", codigo)));
 
                 Executar(denuncia, "ExcluirDenuncia");
                 Campo<ComboBox>(busca, "cbSelecionar").Text = "Código";
