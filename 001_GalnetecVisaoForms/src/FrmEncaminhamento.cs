@@ -180,7 +180,11 @@ namespace Galnetec.Visao.Forms
             encaminhamentoModelo.id = MskCodigo.Text;
             encaminhamentoModelo.data = MskDataEncaminhamento.Text;
             encaminhamentoModelo.origem = TssCódigoEquipamento.Text;
-            // SelectedValue is null when no destination is selected, and ToString then throws.
+            if (CbDestino.SelectedValue == null)
+            {
+                MessageBox.Show("Selecione um equipamento de destino!");
+                return;
+            }
             encaminhamentoModelo.destino = CbDestino.SelectedValue.ToString();
             encaminhamentoModelo.situacao = LblStatusSituacao.Text;
             encaminhamentoModelo.nomeUsuario = TxbNome.Text;

@@ -79,6 +79,9 @@ namespace Galnetec.Tests
                     Executar(form, "TsBtnSalvar_Click");
                     Assert.Equal("Selecione um equipamento de destino!", mensagens.Last());
                     Assert.Null(Lido(familia.Cpf));
+                    mensagens.Clear();
+                    Executar(form, "TsBtnAlterar_Click");
+                    Assert.Equal("Selecione um equipamento de destino!", mensagens.Single());
 
                     Campo<ComboBox>(form, "CbDestino").SelectedValue = "100001";
                     Executar(form, "TsBtnSalvar_Click");
