@@ -434,9 +434,9 @@ namespace Galnetec.Visao.Forms
                 rtbReferencia.Text = referenciamentoModelo.Referencia;
                 // This replaces the logged-in unit code in the status strip with the record's
                 // unit. AlterarReferenciamento, SalvarMembro and AlterarMembro read Equipamento
-                // from this field, so later saves on this screen carry the record's unit.
+                // from this field, so later saves on this screen carry the record's unit. The
+                // professional in tssCPF stays the logged-in user, who stamps those saves.
                 tssCodTerritorio.Text = referenciamentoModelo.Equipamento;
-                tssCPF.Text = referenciamentoModelo.Profissional;
 
                 return true;
             }

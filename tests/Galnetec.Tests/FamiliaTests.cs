@@ -76,9 +76,20 @@ namespace Galnetec.Tests
                 Assert.Equal("", Banco.Campo<TextBox>(form, "txbIdCad").Text);
             }
 
-            familia.Logradouro = "RUA NOVA";
-            new ReferenciamentoNegocio().AlterarReferenciamentoBll(familia);
-            Assert.Equal("RUA NOVA", new ReferenciamentoNegocio().PesquisarReferenciamentoBll(new ReferenciamentoModelo { Cpf = familia.Cpf, Equipamento = "100001" }).Logradouro);
+            string logado = Documentos.Cpf();
+            using (var form = new FrmCadFamilia())
+            {
+                form.tssCodTerritorio.Text = "100001";
+                form.tssCPF.Text = logado;
+                form.Show();
+                Banco.Campo<MaskedTextBox>(form, "mskCPF").Text = familia.Cpf;
+                Banco.Executar(form, "PicBuscar_Click");
+                Banco.Campo<TextBox>(form, "txbLogradouro").Text = "RUA NOVA";
+                Banco.Executar(form, "AlterarReferenciamento");
+            }
+            var alterada = new ReferenciamentoNegocio().PesquisarReferenciamentoBll(new ReferenciamentoModelo { Cpf = familia.Cpf, Equipamento = "100001" });
+            Assert.Equal("RUA NOVA", alterada.Logradouro);
+            Assert.Equal(logado, alterada.Profissional);
 
             ExcluirFamilia(familia);
             Assert.Empty(Membros(familia.Id));
