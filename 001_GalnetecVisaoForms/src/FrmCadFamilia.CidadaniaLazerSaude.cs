@@ -23,9 +23,13 @@ namespace Galnetec.Visao.Forms
 
         private void btnSelecionarGrupos_Click(object sender, EventArgs e)
         {
+            if (lsbRelacaoGrupos.SelectedItem == null)
+            {
+                return;
+            }
             lsbGrupoParticipa.Items.Add(lsbRelacaoGrupos.SelectedItem);
             // Moving the item out of the source list keeps the same group from being added twice.
-            // This needs an item selected in lsbRelacaoGrupos.
+            // With no item selected in lsbRelacaoGrupos, nothing moves.
             lsbRelacaoGrupos.Items.Remove(lsbRelacaoGrupos.SelectedItem); // Remove o item selecionado apos o clique e passar para o lsb do lado
         }
 

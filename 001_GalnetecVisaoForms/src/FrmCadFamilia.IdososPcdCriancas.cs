@@ -617,19 +617,19 @@ namespace Galnetec.Visao.Forms
             }
         }
         /// <summary>
-        /// RowIndex is -1 for a header click, which is ignored. Every cell in the clicked row must
-        /// hold a value, because Value.ToString is called directly.
+        /// RowIndex is -1 for a header click, which is ignored. A null cell, as in the empty new
+        /// row at the bottom, becomes an empty string.
         /// </summary>
         private void dgvPCDMembros_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0)
             {
-                cbPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["PCD"].Value.ToString();
-                cbSituacaoEconomicaPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["SituacaoEconomicaPCD"].Value.ToString();
-                txbOutraAtividadePCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["OutraAtividadePCD"].Value.ToString();
-                txbCid.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["CID"].Value.ToString();
-                cbFormaTratamentoPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["FomraTratamentoPCD"].Value.ToString();
-                rtbMedicamentosUtilizadosPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["MedicamentosUtilizadosPCD"].Value.ToString();
+                cbPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["PCD"].Value?.ToString() ?? "";
+                cbSituacaoEconomicaPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["SituacaoEconomicaPCD"].Value?.ToString() ?? "";
+                txbOutraAtividadePCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["OutraAtividadePCD"].Value?.ToString() ?? "";
+                txbCid.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["CID"].Value?.ToString() ?? "";
+                cbFormaTratamentoPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["FomraTratamentoPCD"].Value?.ToString() ?? "";
+                rtbMedicamentosUtilizadosPCD.Text = dgvPCDMembros.Rows[e.RowIndex].Cells["MedicamentosUtilizadosPCD"].Value?.ToString() ?? "";
             }
 
         }

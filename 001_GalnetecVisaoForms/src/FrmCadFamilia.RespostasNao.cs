@@ -230,8 +230,8 @@ namespace Galnetec.Visao.Forms
             Panel panel = panel48;
             txb.Enabled = rb.Checked;
             // Both branches overwrite this with rbNaoPreNatal.Checked. The justification box is
-            // enabled only while Não is checked. With neither answer picked, both detail boxes are
-            // disabled.
+            // enabled only while Não is checked, and is emptied under Sim. With neither answer
+            // picked, both detail boxes are disabled.
             txbNaoJustifique.Enabled = rb.Checked;
             if (!rb.Checked)
             {
@@ -248,6 +248,7 @@ namespace Galnetec.Visao.Forms
                 panel.BackColor = Color.White;
                 txbNaoJustifique.BackColor = Color.Gainsboro;
                 txbNaoJustifique.Enabled = rbNaoPreNatal.Checked;
+                txbNaoJustifique.Clear();
                 panel49.BackColor = Color.Gainsboro;
             }
         }
@@ -409,6 +410,7 @@ namespace Galnetec.Visao.Forms
                 rbNaoIdosoVacinado.Enabled = false;
                 rbNaoAtividadeFisica.Checked = false;
                 rbNaoAtividadeFisica.Enabled = false;
+                rbSimParticipaGrupo.Checked = false;
                 rbNaoParticipaGrupo.Checked = false;
                 rbNaoParticipaGrupo.Enabled = false;
                 rbOtimaRelacaoFamilia.Checked = false;

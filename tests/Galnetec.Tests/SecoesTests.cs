@@ -110,7 +110,7 @@ namespace Galnetec.Tests
         }
 
         [Fact]
-        public void AnswersSimOpenTheirFollowUpsAndKeepThemAfterAReload()
+        public void AnswersOpenTheirFollowUpsDropStaleOnesAndKeepThemAfterAReload()
         {
             ResponderMensagens();
             using (var nova = new FrmCadFamilia())
@@ -124,6 +124,18 @@ namespace Galnetec.Tests
                 Assert.True(preNatal.All(caixa => caixa.Visible));
                 nova.Desabilitar(null, System.EventArgs.Empty);
                 Assert.True(preNatal.All(caixa => caixa.Visible));
+                Campo<RadioButton>(nova, "rbNaoPreNatal").Checked = true;
+                preNatal[1].Text = "SEM POSTO";
+                Campo<RadioButton>(nova, "rbSimPreNatal").Checked = true;
+                Assert.Equal("", preNatal[1].Text);
+
+                Campo<RadioButton>(nova, "rbSimIdoso").Checked = true;
+                Campo<RadioButton>(nova, "rbSimParticipaGrupo").Checked = true;
+                Campo<RadioButton>(nova, "rbNaoIdoso").Checked = true;
+                Assert.False(Campo<RadioButton>(nova, "rbSimParticipaGrupo").Checked);
+
+                Executar(nova, "btnSelecionarGrupos_Click");
+                Assert.Empty(Campo<ListBox>(nova, "lsbGrupoParticipa").Items);
             }
 
             var familia = FamiliaTests.NovaFamilia();
@@ -208,6 +220,8 @@ namespace Galnetec.Tests
                     Campo<ComboBox>(form, "cbPCD").Text = familia.Nome;
                     Campo<TextBox>(form, "txbCid").Text = "F70";
                     Executar(form, "btnAdicionarPCD_Click");
+                    Executar(form, "dgvPCDMembros_CellClick", new DataGridViewCellEventArgs(0, Campo<DataGridView>(form, "dgvPCDMembros").NewRowIndex));
+                    Assert.Equal("", Campo<TextBox>(form, "txbCid").Text);
                     Campo<ComboBox>(form, "cbPCD").Text = familia.Nome;
                     Campo<TextBox>(form, "txbCid").Text = "F71";
                     Executar(form, "btnAtualizarPCD_Click");
